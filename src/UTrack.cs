@@ -1,0 +1,5 @@
+using UnityEngine;
+public class UTrack : MonoBehaviour {
+    public float time;
+    public Camera ScreenShotCam;
+}
