@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System;
-using SharedLib;
 using System.Collections.Generic;
 
 namespace telnorix.proto.config

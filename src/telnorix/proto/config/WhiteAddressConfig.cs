@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System;
-using SharedLib;
 
 namespace telnorix.proto.config
 {

@@ -660,7 +660,7 @@ namespace telnorix.proto.config
 			set { _task_id = value; }
 		}
         
-		[global::ProtoBuf.ProtoMember(7, IsRequired = false, Name = "event_result_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		[global::ProtoBuf.ProtoMember(14, IsRequired = false, Name = "event_result_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		[DefaultValue(default(uint))]
 		public uint event_result_id
 		{
