@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine: UnityEngine.Texture and Texture2D, images. No pixels are kept: Resources
+// gives a blank texture with the asset's name.
+namespace UnityEngine
+{
+    public class Texture : Object
+    {
+    }
+
+    public sealed class Texture2D : Texture
+    {
+    }
+}
