@@ -86,4 +86,14 @@ public class EngineTests
         Assert.True(court.isPartOfStaticBatch);
         Assert.False(later.isPartOfStaticBatch);
     }
+
+    [Fact]
+    public void RoleCapsQualityAtFifteen()
+    {
+        Role role = new Role(new telnorix.proto.msg.RoleInfo());
+        role.SetQuality(20);
+        Assert.Equal(15u, role.GetQuality());
+        role.SetQuality(7);
+        Assert.Equal(7u, role.RoleInfo.quality);
+    }
 }

@@ -1,0 +1,3 @@
+// Namespaces that game files import but from which they use nothing.
+namespace game.main { }
+namespace MatchCore.Message { }
