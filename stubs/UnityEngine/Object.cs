@@ -91,6 +91,15 @@ namespace UnityEngine
         }
 
         /// <summary>
+        /// The first GameObject, or component of type T, on an active object of the scene.
+        /// </summary>
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            T[] found = FindObjectsOfType<T>();
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        /// <summary>
         /// GameObjects, or components of type T, on active objects of the scene.
         /// </summary>
         public static T[] FindObjectsOfType<T>() where T : Object
