@@ -1,0 +1,17 @@
+using System;
+
+/// <summary>
+/// Registers every wrap class with a Lua state, so scripts reach those C# classes by name.
+/// LuaScriptMgr calls it when it opens its state.
+/// </summary>
+public static class LuaBinder
+{
+    public static void Bind(IntPtr L)
+    {
+        BattlePassDataWrap.Register(L);
+        BattlePassFunctionAwardsDataWrap.Register(L);
+        BattlePasslevelAwardsDataWrap.Register(L);
+        LuckLotteryDataWrap.Register(L);
+        telnorix_proto_msg_ErrorIDWrap.Register(L);
+    }
+}
