@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using telnorix.proto.msg;
+using telnorix.proto.config;
 
 public class EntertainmentCConfig : ConfigBase
 {

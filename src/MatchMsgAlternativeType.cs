@@ -1,0 +1,7 @@
+/// <summary>
+/// What a match quick message's Alternative column refers to: the number in the table's
+/// AlternativeType column.
+/// </summary>
+public enum MatchMsgAlternativeType
+{
+}

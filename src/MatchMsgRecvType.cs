@@ -1,0 +1,6 @@
+/// <summary>
+/// Who receives a match quick message: the number in the table's RecvType column.
+/// </summary>
+public enum MatchMsgRecvType
+{
+}
