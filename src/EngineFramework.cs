@@ -12,7 +12,8 @@ public class EngineFramework : MonoBehaviour
         ConfigManager configManager = Singleton<ConfigManager>.Instance;
         configManager.RegisterAllConfigs();
         GameSystem system = GameSystem.Instance;
-        Debug.Log("EngineFramework: " + configManager.pendingFileCount + " table files to read");
+        new LuaScriptMgr();
+        Debug.Log("EngineFramework: Lua wraps registered, " + configManager.pendingFileCount + " table files to read");
     }
 
     void Update()

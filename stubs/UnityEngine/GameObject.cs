@@ -20,6 +20,11 @@ namespace UnityEngine
         {
         }
 
+        public GameObject(string name)
+            : this(name, false)
+        {
+        }
+
         internal GameObject(string name, bool isAsset)
         {
             this.name = name;

@@ -26,8 +26,10 @@ public class ConfigTests : System.IDisposable
         Application.dataPath = null;
     }
 
+    // Resources keeps what it loaded, so each load starts on an emptied engine.
     T Load<T>(params string[] files) where T : ConfigBase, new()
     {
+        EngineLoop.Reset();
         for (int i = 0; i < files.Length; i += 2)
         {
             File.WriteAllText(Path.Combine(Application.dataPath, "Resources", "Config", files[i] + ".txt"), files[i + 1]);
@@ -119,6 +121,7 @@ public class ConfigTests : System.IDisposable
     [Fact]
     public void CostumeCraftingGivesLuaTablesAndKeepsDuplicateRows()
     {
+        new LuaScriptMgr();
         FashionMakerConfig config = Load<FashionMakerConfig>(
             "FashionMaker", Table("switch id make_stuff make_consume decompose_consume decompose_awards", "_ 30 101,2&205,10 1,500 0 9", "_ 30 1,1 0 0 4"),
             "FashionTreasure", Table("switch AwardPack_id Name Icon Fashion_id", "_ 8 Box icon 30&x"));
