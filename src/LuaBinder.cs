@@ -8,6 +8,8 @@ public static class LuaBinder
 {
     public static void Bind(IntPtr L)
     {
+        BaseDataConfigWrap.Register(L);
+        BattlePassConfigWrap.Register(L);
         BattlePassDataWrap.Register(L);
         BattlePassFunctionAwardsDataWrap.Register(L);
         BattlePasslevelAwardsDataWrap.Register(L);

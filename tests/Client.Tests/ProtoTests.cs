@@ -22,14 +22,14 @@ public class ProtoTests
     [Fact]
     public void ConfigRowsRoundTripAndKeepUnknownFields()
     {
-        byte[] bytes = Write(new BattlePassConfig { season_id = 3, name = "S3", award_id = 7 });
+        byte[] bytes = Write(new telnorix.proto.config.BattlePassConfig { season_id = 3, name = "S3", award_id = 7 });
         Assert.Equal(new byte[] { 0x08, 0x03, 0x12, 0x02, 0x53, 0x33, 0x28, 0x07 }, bytes);
-        BattlePassConfig row = Read<BattlePassConfig>(bytes);
+        telnorix.proto.config.BattlePassConfig row = Read<telnorix.proto.config.BattlePassConfig>(bytes);
         Assert.Equal((3u, "S3", 7u, ""), (row.season_id, row.name, row.award_id, row.start_time));
 
         // Field 9 (varint 5) is not declared by BattlePassConfig.
         byte[] withUnknown = bytes.Concat(new byte[] { 0x48, 0x05 }).ToArray();
-        Assert.Equal(withUnknown, Write(Read<BattlePassConfig>(withUnknown)));
+        Assert.Equal(withUnknown, Write(Read<telnorix.proto.config.BattlePassConfig>(withUnknown)));
 
         RechargeActivitiesConfig recharge = Read<RechargeActivitiesConfig>(
             Write(new RechargeActivitiesConfig { range = "1-5", event_result_id = 9 }));
