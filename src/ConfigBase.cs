@@ -72,7 +72,7 @@ public class ConfigBase
     /// Dictionary&lt;uint, uint&gt; "key:value" pairs separated by '&amp;'. A list property
     /// without a setter is added to. Members of other types are left for the loader.
     /// </summary>
-    protected static T ReadRow<T>(Dictionary<string, string> row) where T : new()
+    protected static T ReadRow<T>(Dictionary<string, string> row) where T : class, new()
     {
         T data = new T();
         foreach (KeyValuePair<string, string> cell in row)
