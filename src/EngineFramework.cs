@@ -12,6 +12,8 @@ public class EngineFramework : MonoBehaviour
         ConfigManager configManager = Singleton<ConfigManager>.Instance;
         configManager.RegisterAllConfigs();
         GameSystem system = GameSystem.Instance;
+        CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
+        UIManager.Instance.CreateUI("Prefab/GUI/UILoading");
         Debug.Log("EngineFramework: " + configManager.pendingFileCount + " table files to read");
     }
 

@@ -6,6 +6,12 @@ public class GameSystem : Singleton<GameSystem>
     public TipsConfig tipsConfig;
     public DirectPurchaseConfig directPurchaseConfig;
     public FashionExclusiveConfig fashionExclusiveConfig;
+    public CommonConfig CommonConfig;
+    public LoadingConfig loadingConfig;
+    public PushConfig pushConfig;
+    public NetworkManager mNetworkManager = new NetworkManager();
+    public Client mClient = new Client();
+    public int vSyncCount;
 
     public GameSystem()
     {
@@ -13,5 +19,8 @@ public class GameSystem : Singleton<GameSystem>
         tipsConfig = configManager.GetConfig<TipsConfig>();
         directPurchaseConfig = configManager.GetConfig<DirectPurchaseConfig>();
         fashionExclusiveConfig = configManager.GetConfig<FashionExclusiveConfig>();
+        CommonConfig = configManager.GetConfig<CommonConfig>();
+        loadingConfig = configManager.GetConfig<LoadingConfig>();
+        pushConfig = configManager.GetConfig<PushConfig>();
     }
 }

@@ -1,4 +1,7 @@
+using System;
+using System.Collections;
 using UnityEngine;
+using Object = UnityEngine.Object;
 
 namespace Loader
 {
@@ -10,6 +13,30 @@ namespace Loader
         public T LoadAsset<T>(string name, ResourceTag tag) where T : Object
         {
             return Resources.Load<T>(name);
+        }
+
+        /// <summary>
+        /// Loads the texture at path on the component's coroutines and hands it (null when missing) to
+        /// onFinish a frame later.
+        /// </summary>
+        public void LoadTextureByWWW(string path, MonoBehaviour component, Action<Texture> onFinish)
+        {
+            component.StartCoroutine(LoadTexture(path, onFinish));
+        }
+
+        private IEnumerator LoadTexture(string path, Action<Texture> onFinish)
+        {
+            yield return null;
+            onFinish(LoadAsset<Texture>(path, ResourceTag.etDefault));
+        }
+
+        /// <summary>
+        /// Assets come straight from Resources, which keeps no group apart, so every release, whole or
+        /// not, asks the engine to free what nothing uses.
+        /// </summary>
+        public void ReleaseUnusedAssets(bool releaseAll, bool async)
+        {
+            Resources.UnloadUnusedAssets();
         }
     }
 }

@@ -28,8 +28,8 @@ namespace UnityEngine
         private static Phase s_Phase = Phase.Idle;
 
         /// <summary>
-        /// Advances Time by dt, then: coroutines waiting for the fixed step; Start for scripts not started
-        /// yet; Update; coroutines waiting for a frame, for time or for other work; LateUpdate; OnGUI;
+        /// Advances Time by dt, then: scene loads; coroutines waiting for the fixed step; Start for scripts not
+        /// started yet; Update; coroutines waiting for a frame, for time or for other work; LateUpdate; OnGUI;
         /// coroutines waiting for the end of the frame; and last, the objects Destroy was called on.
         /// Only active objects' enabled scripts are called.
         /// </summary>
@@ -38,6 +38,7 @@ namespace UnityEngine
             s_Frame++;
             Time.deltaTime = dt;
             Time.s_Time += dt;
+            SceneManagement.SceneManager.Advance();
             ResumeCoroutines(Phase.FixedUpdate);
             s_Phase = Phase.Update;
             MonoBehaviour[] behaviours = s_Behaviours.ToArray();
@@ -66,7 +67,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Destroys every object of the scene (their scripts get OnDisable and OnDestroy), stops all
-        /// coroutines, forgets loaded assets, player prefs and set touches, and puts Time back to zero.
+        /// coroutines and scene loads, forgets loaded assets, player prefs and set touches, and puts Time and the
+        /// active scene back to the start.
         /// </summary>
         public static void Reset()
         {
@@ -82,6 +84,7 @@ namespace UnityEngine
             s_Coroutines.Clear();
             s_DestroyQueue.Clear();
             Resources.s_Loaded.Clear();
+            SceneManagement.SceneManager.Reset();
             PlayerPrefs.s_Values.Clear();
             Input.activeTouches.Clear();
             Input.heldMouseButtons.Clear();

@@ -14,9 +14,16 @@ namespace UnityEngine
         private string m_Tag = "Untagged";
         // A prefab loaded by Resources: not in the scene, so its components get no lifecycle calls.
         internal readonly bool m_IsAsset;
+        // Marked by DontDestroyOnLoad: a root object that outlives the scene it was made in.
+        internal bool m_DontDestroyOnLoad;
 
         public GameObject()
             : this("New Game Object", false)
+        {
+        }
+
+        public GameObject(string name)
+            : this(name, false)
         {
         }
 

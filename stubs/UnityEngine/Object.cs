@@ -64,10 +64,21 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The stand-in never unloads a scene, so every object already survives; nothing more to do.
+        /// Keeps the target's root object, with everything under it, when another scene is loaded.
         /// </summary>
         public static void DontDestroyOnLoad(Object target)
         {
+            GameObject gameObject = target is Component component ? component.gameObject : target as GameObject;
+            if (IsNull(gameObject))
+            {
+                return;
+            }
+            Transform root = gameObject.transform;
+            while (!(root.parent is null))
+            {
+                root = root.parent;
+            }
+            root.gameObject.m_DontDestroyOnLoad = true;
         }
 
         /// <summary>

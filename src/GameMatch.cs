@@ -1,0 +1,6 @@
+/// <summary>
+/// The match the client is playing or watching.
+/// </summary>
+public class GameMatch
+{
+}
