@@ -12,9 +12,10 @@ public class EngineFramework : MonoBehaviour
         ConfigManager configManager = Singleton<ConfigManager>.Instance;
         configManager.RegisterAllConfigs();
         GameSystem system = GameSystem.Instance;
+        new LuaScriptMgr();
         CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
         UIManager.Instance.CreateUI("Prefab/GUI/UILoading");
-        Debug.Log("EngineFramework: " + configManager.pendingFileCount + " table files to read");
+        Debug.Log("EngineFramework: Lua wraps registered, " + configManager.pendingFileCount + " table files to read");
     }
 
     void Update()
