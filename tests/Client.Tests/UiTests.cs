@@ -171,8 +171,9 @@ public class UiTests
     }
 
     [Fact]
-    public void NewerTipReplacesOlderAndTouchEndCloses()
+    public void TipsAndAwardPoolBlockerCloseOnTouchEnd()
     {
+        new LuaScriptMgr();
         CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
         CommonFunction.ShowPopupMsg("first");
         EngineLoop.Frame(0.1f);
@@ -181,8 +182,25 @@ public class UiTests
         EngineLoop.Frame(0.1f);
         Assert.True(first == null);
         Assert.Equal("second", UITips.tip.transform.Find("Label").GetComponent<UILabel>().text);
-        Input.activeTouches.Add(new Touch { phase = TouchPhase.Ended });
+        Input.activeTouches.Add(new Touch { phase = TouchPhase.Ended, position = new Vector2(640f, 360f) });
         EngineLoop.Frame(0.1f);
         Assert.Null(UITips.tip);
+
+        string dataPath = Application.dataPath;
+        Application.dataPath = TempAssets("Prefab/GUI/UIWeekAwardPoolHide.prefab", "UIWeekAwardPoolHide: UIWeekAwardPoolHide, LuaComponent\nWidget: UIWidget\n",
+            "Lua/UIWeekAwardPoolHide.txt", "local pool = { hidden = 0 }\nfunction pool.OnHide(self) self.hidden = self.hidden + 1 end\nreturn pool\n");
+        try
+        {
+            GameObject blocker = CommonFunction.InstantiateObject("Prefab/GUI/UIWeekAwardPoolHide", null);
+            blocker.transform.Find("Widget").position = new Vector3(0f, 0f, 10f);
+            EngineLoop.Frame(0.1f);
+            Input.activeTouches[0] = new Touch { phase = TouchPhase.Ended, position = new Vector2(0f, 0f) };
+            EngineLoop.Frame(0.1f);
+            Assert.Equal(1.0, blocker.GetComponent<LuaComponent>().table["hidden"]);
+        }
+        finally
+        {
+            Application.dataPath = dataPath;
+        }
     }
 }
