@@ -29,6 +29,12 @@ public class GameSystem : Singleton<GameSystem>
     public RoleImproveConfig roleImproveConfig;
     public TrialStoreConfig trialStoreConfig;
     public VoteActivityConfig voteActivityConfig;
+    public CommonConfig CommonConfig;
+    public LoadingConfig loadingConfig;
+    public PushConfig pushConfig;
+    public NetworkManager mNetworkManager = new NetworkManager();
+    public Client mClient = new Client();
+    public int vSyncCount;
 
     public GameSystem()
     {
@@ -59,5 +65,8 @@ public class GameSystem : Singleton<GameSystem>
         roleImproveConfig = configManager.GetConfig<RoleImproveConfig>();
         trialStoreConfig = configManager.GetConfig<TrialStoreConfig>();
         voteActivityConfig = configManager.GetConfig<VoteActivityConfig>();
+        CommonConfig = configManager.GetConfig<CommonConfig>();
+        loadingConfig = configManager.GetConfig<LoadingConfig>();
+        pushConfig = configManager.GetConfig<PushConfig>();
     }
 }
