@@ -25,6 +25,12 @@ namespace telnorix.proto.msg
         NetworkFlowLogInfoID = 6,
 
         [global::ProtoBuf.ProtoEnum(Name=@"PVPLoadProgressBroadcastID", Value=7)]
-        PVPLoadProgressBroadcastID = 7
+        PVPLoadProgressBroadcastID = 7,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"BindAccountRespID", Value=8)]
+        BindAccountRespID = 8,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"ValidatePurchaseID", Value=9)]
+        ValidatePurchaseID = 9
     }
 }

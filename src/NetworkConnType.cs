@@ -1,0 +1,9 @@
+/// <summary>
+/// The servers the client keeps a connection to.
+/// </summary>
+public enum NetworkConnType
+{
+    eLoginServer,
+    ePlatformServer,
+    eGameServer,
+}
