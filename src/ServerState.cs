@@ -1,0 +1,6 @@
+/// <summary>
+/// How a server is doing, as the server list reports it.
+/// </summary>
+public class ServerState
+{
+}
