@@ -3,6 +3,15 @@
 /// </summary>
 public class GameSystem : Singleton<GameSystem>
 {
+    /// <summary>
+    /// Server time, unix seconds; the local clock until the server gives its own.
+    /// </summary>
+    public static long mTime = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+    public NetworkManager mNetworkManager = new NetworkManager();
+    public int vSyncCount;
+    public int openVSyncCount;
+    public PlatformPrivilegeConfig PlatformPrivilegeConfig;
+    public AwardPackConfig AwardPackConfigData;
     public TipsConfig tipsConfig;
     public DirectPurchaseConfig directPurchaseConfig;
     public FashionExclusiveConfig fashionExclusiveConfig;
@@ -13,5 +22,7 @@ public class GameSystem : Singleton<GameSystem>
         tipsConfig = configManager.GetConfig<TipsConfig>();
         directPurchaseConfig = configManager.GetConfig<DirectPurchaseConfig>();
         fashionExclusiveConfig = configManager.GetConfig<FashionExclusiveConfig>();
+        PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
+        AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
     }
 }

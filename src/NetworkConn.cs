@@ -1,3 +1,4 @@
+using LuaInterface;
 using MsgHandler;
 using telnorix.proto.msg;
 using UnityEngine;
@@ -56,19 +57,31 @@ public class NetworkConn
     /// </summary>
     public void SendPack<T>(int seq, T message, MsgID msgID, bool showLog = false)
     {
+        Send(Pack.Create(seq, message, msgID), showLog);
+    }
+
+    /// <summary>
+    /// Sends a message body that Lua has already encoded.
+    /// </summary>
+    public void SendMsgFromLua(uint msgID, LuaStringBuffer data)
+    {
+        Send(new Pack((MsgID)msgID, 0, data.Buffer), false);
+    }
+
+    private void Send(Pack pack, bool showLog)
+    {
         if (!CanSend())
         {
-            Debug.LogWarningFormat("{0} not connected, msg {1} dropped", m_type, msgID);
+            Debug.LogWarningFormat("{0} not connected, msg {1} dropped", m_type, pack.msgID);
             if (m_type == NetworkConnType.ePlatformServer)
             {
                 Singleton<NetworkProfiler>.Instance.platSendpackFailCount += 1;
             }
             return;
         }
-        Pack pack = Pack.Create(seq, message, msgID);
         if (showLog)
         {
-            Debug.LogFormat("{0} send msg {1}, {2} bytes", m_type, msgID, pack.BodyBuffer.buffer.Length);
+            Debug.LogFormat("{0} send msg {1}, {2} bytes", m_type, pack.msgID, pack.BodyBuffer.buffer.Length);
         }
         m_link.Send(pack.ToBytes());
     }

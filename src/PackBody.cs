@@ -1,3 +1,5 @@
+using LuaInterface;
+
 /// <summary>
 /// The protobuf-encoded body of a pack.
 /// </summary>
@@ -8,5 +10,13 @@ public class PackBody
     public PackBody(byte[] buffer)
     {
         this.buffer = buffer;
+    }
+
+    /// <summary>
+    /// The body as a Lua string, for Lua handlers that decode it themselves.
+    /// </summary>
+    public LuaStringBuffer GetLuaBuffer()
+    {
+        return new LuaStringBuffer(buffer);
     }
 }
