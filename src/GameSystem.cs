@@ -3,6 +3,15 @@
 /// </summary>
 public class GameSystem : Singleton<GameSystem>
 {
+    /// <summary>
+    /// Server time, unix seconds; the local clock until the server gives its own.
+    /// </summary>
+    public static long mTime = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+    public NetworkManager mNetworkManager = new NetworkManager();
+    public int vSyncCount;
+    public int openVSyncCount;
+    public PlatformPrivilegeConfig PlatformPrivilegeConfig;
+    public AwardPackConfig AwardPackConfigData;
     public TipsConfig tipsConfig;
     public DirectPurchaseConfig directPurchaseConfig;
     public FashionExclusiveConfig fashionExclusiveConfig;
@@ -32,9 +41,7 @@ public class GameSystem : Singleton<GameSystem>
     public CommonConfig CommonConfig;
     public LoadingConfig loadingConfig;
     public PushConfig pushConfig;
-    public NetworkManager mNetworkManager = new NetworkManager();
     public Client mClient = new Client();
-    public int vSyncCount;
 
     public GameSystem()
     {
@@ -68,5 +75,7 @@ public class GameSystem : Singleton<GameSystem>
         CommonConfig = configManager.GetConfig<CommonConfig>();
         loadingConfig = configManager.GetConfig<LoadingConfig>();
         pushConfig = configManager.GetConfig<PushConfig>();
+        PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
+        AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
     }
 }
