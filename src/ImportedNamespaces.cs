@@ -1,3 +1,4 @@
 // Namespaces that game files import but from which they use nothing.
 namespace game.main { }
 namespace MatchCore.Message { }
+namespace GameLogic { }

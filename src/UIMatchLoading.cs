@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
 using GameLogic;
+using LeagueType = telnorix.proto.msg.core.LeagueType;
+using MatchType = telnorix.proto.msg.core.MatchType;
 
 public class UIMatchLoading : MonoBehaviour
 {

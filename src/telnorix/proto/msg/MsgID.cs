@@ -25,6 +25,12 @@ namespace telnorix.proto.msg
         NetworkFlowLogInfoID = 6,
 
         [global::ProtoBuf.ProtoEnum(Name=@"PVPLoadProgressBroadcastID", Value=7)]
-        PVPLoadProgressBroadcastID = 7
+        PVPLoadProgressBroadcastID = 7,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"MatchBeginID", Value=10)]
+        MatchBeginID = 10,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"PVPLoadProgressID", Value=11)]
+        PVPLoadProgressID = 11
     }
 }

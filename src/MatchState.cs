@@ -1,0 +1,12 @@
+/// <summary>
+/// One state of a match. None is a match that has not reached any state.
+/// </summary>
+public class MatchState
+{
+    public enum State
+    {
+        None
+    }
+
+    public State m_eState = State.None;
+}

@@ -1,0 +1,17 @@
+using telnorix.proto.msg;
+
+/// <summary>
+/// One player of a match: the role played, the account playing it (or an NPC), and the side.
+/// </summary>
+public class Player
+{
+    public int index;
+    public uint m_id;
+    public string m_name;
+    public uint m_vip;
+    public bool isNPC;
+    public IM.Number m_fightingCapacity;
+    public telnorix.proto.msg.core.RoleInfoCore m_roleInfo = new telnorix.proto.msg.core.RoleInfoCore();
+    public PlayerData accountInfo = new PlayerData();
+    public Team m_team;
+}
