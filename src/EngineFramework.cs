@@ -13,6 +13,8 @@ public class EngineFramework : MonoBehaviour
         configManager.RegisterAllConfigs();
         GameSystem system = GameSystem.Instance;
         new LuaScriptMgr();
+        CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
+        UIManager.Instance.CreateUI("Prefab/GUI/UILoading");
         Debug.Log("EngineFramework: Lua wraps registered, " + configManager.pendingFileCount + " table files to read");
     }
 
