@@ -3,15 +3,22 @@
 /// </summary>
 public class GameSystem : Singleton<GameSystem>
 {
+    /// <summary>
+    /// Server time, unix seconds; the local clock until the server gives its own.
+    /// </summary>
+    public static long mTime = System.DateTimeOffset.UtcNow.ToUnixTimeSeconds();
+    public NetworkManager mNetworkManager = new NetworkManager();
+    public int vSyncCount;
+    public int openVSyncCount;
+    public PlatformPrivilegeConfig PlatformPrivilegeConfig;
+    public AwardPackConfig AwardPackConfigData;
     public TipsConfig tipsConfig;
     public DirectPurchaseConfig directPurchaseConfig;
     public FashionExclusiveConfig fashionExclusiveConfig;
     public CommonConfig CommonConfig;
     public LoadingConfig loadingConfig;
     public PushConfig pushConfig;
-    public NetworkManager mNetworkManager = new NetworkManager();
     public Client mClient = new Client();
-    public int vSyncCount;
     public SceneConfig SceneConfig;
     public SceneDynamicADConfig SceneDynamicADConfig;
     public MatchEffectConfig MatchEffectConfig;
@@ -34,5 +41,7 @@ public class GameSystem : Singleton<GameSystem>
         GoodsConfigData = configManager.GetConfig<GoodsConfig>();
         RoleBaseConfigData2 = configManager.GetConfig<BaseDataConfig>();
         TitleItemConfig = configManager.GetConfig<TitleItemConfig>();
+        PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
+        AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
     }
 }
