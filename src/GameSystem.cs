@@ -25,6 +25,7 @@ public class GameSystem : Singleton<GameSystem>
     public GoodsConfig GoodsConfigData;
     public BaseDataConfig RoleBaseConfigData2;
     public TitleItemConfig TitleItemConfig;
+    public QualifyingNewerConfig qualifyingNewerConfig;
 
     public GameSystem()
     {
@@ -41,6 +42,7 @@ public class GameSystem : Singleton<GameSystem>
         GoodsConfigData = configManager.GetConfig<GoodsConfig>();
         RoleBaseConfigData2 = configManager.GetConfig<BaseDataConfig>();
         TitleItemConfig = configManager.GetConfig<TitleItemConfig>();
+        qualifyingNewerConfig = configManager.GetConfig<QualifyingNewerConfig>();
         PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
         AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
     }

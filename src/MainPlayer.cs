@@ -6,6 +6,12 @@ using telnorix.proto.msg;
 public class MainPlayer : Singleton<MainPlayer>
 {
     public string AccountID = string.Empty;
+    public string Name = string.Empty;
+
+    /// <summary>
+    /// Whether the player is joining a match against other players already under way.
+    /// </summary>
+    public bool inPvpJoining;
     public uint Level = 0;
 
     /// <summary>

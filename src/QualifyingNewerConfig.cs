@@ -13,6 +13,11 @@ public class QualifyingNewerConfig : ConfigBase
     public List<telnorix.proto.config.QualifyingNewerConfig> grades = new List<telnorix.proto.config.QualifyingNewerConfig>();
     public Dictionary<uint, uint> protectScreamScores = new Dictionary<uint, uint>();
     public Dictionary<uint, uint> addStarScreamScores = new Dictionary<uint, uint>();
+    /// <summary>
+    /// The lowest and the highest sub section of the table.
+    /// </summary>
+    public uint MinSubSection;
+    public uint MaxSubSection;
 
     public QualifyingNewerConfig()
     {
@@ -70,6 +75,22 @@ public class QualifyingNewerConfig : ConfigBase
                 {
                     grade.sub_section = number;
                 }
+                else if (key == "section")
+                {
+                    grade.section = number;
+                }
+                else if (key == "dan_word_effect")
+                {
+                    grade.dan_word_effect = val;
+                }
+                else if (key == "dan_effect_pos")
+                {
+                    grade.dan_effect_pos = val;
+                }
+                else if (key == "dan_effect_scale")
+                {
+                    grade.dan_effect_scale = val;
+                }
                 else if (key == "protect_scream_score")
                 {
                     protectScore = number;
@@ -81,6 +102,8 @@ public class QualifyingNewerConfig : ConfigBase
             }
             if (isSave)
             {
+                MinSubSection = grades.Count == 0 ? grade.sub_section : Math.Min(MinSubSection, grade.sub_section);
+                MaxSubSection = Math.Max(MaxSubSection, grade.sub_section);
                 grades.Add(grade);
                 // The rows of one sub section share its scream scores; the first row gives them.
                 if (!protectScreamScores.ContainsKey(grade.sub_section))
@@ -114,6 +137,56 @@ public class QualifyingNewerConfig : ConfigBase
             found = grade;
         }
         return found;
+    }
+
+    /// <summary>
+    /// The top grade, which star players are shown in.
+    /// </summary>
+    public telnorix.proto.config.QualifyingNewerConfig GetMRTGrade()
+    {
+        CheckState();
+        return grades.Count == 0 ? null : grades[grades.Count - 1];
+    }
+
+    /// <summary>
+    /// The first grade of a sub section; null when the sub section is unknown.
+    /// </summary>
+    public telnorix.proto.config.QualifyingNewerConfig GetGradeBySubSection(uint subSection)
+    {
+        CheckState();
+        return grades.Find(grade => grade.sub_section == subSection);
+    }
+
+    /// <summary>
+    /// Where a UI puts the grade's emblem effect, from the grade's "ui:x,y,z&amp;ui:x,y,z" list; the
+    /// origin when the UI is not listed.
+    /// </summary>
+    public Vector3 GetDanEffectPos(uint score, bool isStar, string uiName)
+    {
+        return GetDanEffectVector(isStar ? GetMRTGrade().dan_effect_pos : GetGrade(score).dan_effect_pos, uiName, Vector3.zero);
+    }
+
+    /// <summary>
+    /// The scale a UI gives the grade's emblem effect, listed as for the position; 1 when the UI is
+    /// not listed.
+    /// </summary>
+    public Vector3 GetDanEffectScale(uint score, bool isStar, string uiName)
+    {
+        return GetDanEffectVector(isStar ? GetMRTGrade().dan_effect_scale : GetGrade(score).dan_effect_scale, uiName, Vector3.one);
+    }
+
+    Vector3 GetDanEffectVector(string list, string uiName, Vector3 unlisted)
+    {
+        foreach (string entry in list.Split(new char[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
+        {
+            string[] parts = entry.Split(':');
+            if (parts[0] == uiName)
+            {
+                string[] xyz = parts[1].Split(',');
+                return new Vector3(float.Parse(xyz[0]), float.Parse(xyz[1]), float.Parse(xyz[2]));
+            }
+        }
+        return unlisted;
     }
 
     /// <summary>
