@@ -26,6 +26,26 @@ public class GameSystem : Singleton<GameSystem>
     public BaseDataConfig RoleBaseConfigData2;
     public TitleItemConfig TitleItemConfig;
     public QualifyingNewerConfig qualifyingNewerConfig;
+    public BadgeAttrConfig BadgeAttrConfigData;
+    public BattlePassConfig BattlePassConfig;
+    public CreditConfig CreditConfig;
+    public FashionConfig FashionConfig;
+    public IntimacyScoreConfig IntimacyScoreConfig;
+    public LimitTimeBoxConfig LimitTimeBoxConfig;
+    public LoginPushPopConfig LoginPushPopConfig;
+    public LotteryConfig LotteryConfig;
+    public RoleShopConfig RoleShopConfig;
+    public SkillConfig SkillConfig;
+    public SpecialActivityConfig SpecialActivityConfig;
+    public WheelSelectionConfig WheelSelectionConfig;
+    public DrillConfig drillConfig;
+    public GradeCupConfig gradeCupConfig;
+    public PromotionConfig promotionConfig;
+    public ReturnBackConfig returnBackConfig;
+    public RoleHonorConfig roleHonorConfig;
+    public RoleImproveConfig roleImproveConfig;
+    public TrialStoreConfig trialStoreConfig;
+    public VoteActivityConfig voteActivityConfig;
 
     public GameSystem()
     {
@@ -45,5 +65,25 @@ public class GameSystem : Singleton<GameSystem>
         qualifyingNewerConfig = configManager.GetConfig<QualifyingNewerConfig>();
         PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
         AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
+        BadgeAttrConfigData = configManager.GetConfig<BadgeAttrConfig>();
+        BattlePassConfig = configManager.GetConfig<BattlePassConfig>();
+        CreditConfig = configManager.GetConfig<CreditConfig>();
+        FashionConfig = configManager.GetConfig<FashionConfig>();
+        IntimacyScoreConfig = configManager.GetConfig<IntimacyScoreConfig>();
+        LimitTimeBoxConfig = configManager.GetConfig<LimitTimeBoxConfig>();
+        LoginPushPopConfig = configManager.GetConfig<LoginPushPopConfig>();
+        LotteryConfig = configManager.GetConfig<LotteryConfig>();
+        RoleShopConfig = configManager.GetConfig<RoleShopConfig>();
+        SkillConfig = configManager.GetConfig<SkillConfig>();
+        SpecialActivityConfig = configManager.GetConfig<SpecialActivityConfig>();
+        WheelSelectionConfig = configManager.GetConfig<WheelSelectionConfig>();
+        drillConfig = configManager.GetConfig<DrillConfig>();
+        gradeCupConfig = configManager.GetConfig<GradeCupConfig>();
+        promotionConfig = configManager.GetConfig<PromotionConfig>();
+        returnBackConfig = configManager.GetConfig<ReturnBackConfig>();
+        roleHonorConfig = configManager.GetConfig<RoleHonorConfig>();
+        roleImproveConfig = configManager.GetConfig<RoleImproveConfig>();
+        trialStoreConfig = configManager.GetConfig<TrialStoreConfig>();
+        voteActivityConfig = configManager.GetConfig<VoteActivityConfig>();
     }
 }

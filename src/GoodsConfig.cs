@@ -1,65 +1,74 @@
-using System;
 using System.Collections.Generic;
 using telnorix.proto.config;
 
 /// <summary>
-/// Holds the "Goods" table: each item's attributes, by goods id.
+/// Holds the "GoodsAttr" table, keyed by goods id. Head icons and player icons are the goods
+/// whose sub_category is "HeadIcon" or "PlayerIcon".
 /// </summary>
 public class GoodsConfig : ConfigBase
 {
-    string name = "Goods";
-    public Dictionary<uint, GoodsAttrConfig> goodsAttrs = new Dictionary<uint, GoodsAttrConfig>();
+    string name = "GoodsAttr";
+    const string HeadIcon = "HeadIcon";
+    const string PlayerIcon = "PlayerIcon";
+    Dictionary<uint, GoodsAttrConfig> goodsAttrConfigs = new Dictionary<uint, GoodsAttrConfig>();
 
     public GoodsConfig()
     {
-        RegisterFile(name, ReadConfig_txt);
+        RegisterFile(name, ReadGoodsAttrText);
     }
 
-    void ReadConfig_txt(string text)
+    void ReadGoodsAttrText(string text)
     {
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        goodsAttrConfigs.Clear();
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            GoodsAttrConfig goods = new GoodsAttrConfig();
-            bool isCommented = false;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                if (Utils.IsCommented(head[j], vals[j]))
-                {
-                    isCommented = true;
-                    break;
-                }
-                if (head[j] == "id")
-                {
-                    goods.id = uint.Parse(vals[j]);
-                }
-                else if (head[j] == "name")
-                {
-                    goods.name = vals[j];
-                }
-            }
-            if (!isCommented)
-            {
-                goodsAttrs[goods.id] = goods;
-            }
-        }
+            GoodsAttrConfig goods = ReadRow<GoodsAttrConfig>(row);
+            goodsAttrConfigs[goods.id] = goods;
+        });
     }
 
     /// <summary>
-    /// Null when the table has no such item.
+    /// Null when the goods are not configured.
     /// </summary>
     public GoodsAttrConfig GetgoodsAttrConfig(uint goodsId)
     {
         CheckState();
         GoodsAttrConfig goods;
-        goodsAttrs.TryGetValue(goodsId, out goods);
+        goodsAttrConfigs.TryGetValue(goodsId, out goods);
         return goods;
+    }
+
+    /// <summary>
+    /// Null when the goods are not a head icon.
+    /// </summary>
+    public GoodsAttrConfig GetHeadIconGoods(uint goodsID)
+    {
+        GoodsAttrConfig goods = GetgoodsAttrConfig(goodsID);
+        return goods != null && goods.sub_category == HeadIcon ? goods : null;
+    }
+
+    /// <summary>
+    /// Null when the goods are not a player icon.
+    /// </summary>
+    public GoodsAttrConfig GetPlayerIconGoods(uint goodsID)
+    {
+        GoodsAttrConfig goods = GetgoodsAttrConfig(goodsID);
+        return goods != null && goods.sub_category == PlayerIcon ? goods : null;
+    }
+
+    /// <summary>
+    /// The quality of the head icon drawn from this icon path; 0 when no head icon uses it.
+    /// </summary>
+    public uint GetHeadRoleQualityByPath(string path)
+    {
+        CheckState();
+        foreach (GoodsAttrConfig goods in goodsAttrConfigs.Values)
+        {
+            if (goods.sub_category == HeadIcon && goods.icon == path)
+            {
+                return goods.quality;
+            }
+        }
+        return 0;
     }
 }

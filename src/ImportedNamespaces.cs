@@ -2,3 +2,4 @@
 namespace game.main { }
 namespace MatchCore.Message { }
 namespace GameLogic { }
+namespace core.io { }

@@ -1,6 +1,5 @@
 /// <summary>
-/// One title a player can wear: its name, effect, image, how it is got, the attributes it adds, and
-/// whether it is shown.
+/// One player title of the "TitleItem" table.
 /// </summary>
 public class TitleItem
 {

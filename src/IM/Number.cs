@@ -1,25 +1,35 @@
 namespace IM
 {
     /// <summary>
-    /// A fixed-point number of the match core, exact on every machine: a whole count of thousandths.
+    /// Fixed-point number of the match core: thousandths held in a whole number, so the same
+    /// sums give the same result on every device.
     /// </summary>
     public struct Number
     {
-        public const int FACTOR = 1000;
+        const long Scale = 1000;
+        readonly long raw;
 
-        private long raw;
-
-        public static explicit operator Number(int v)
+        Number(long raw)
         {
-            return new Number { raw = (long)v * FACTOR };
+            this.raw = raw;
         }
 
         /// <summary>
-        /// The largest whole number not above this one.
+        /// The greatest whole number not above this one.
         /// </summary>
         public int floor
         {
-            get { return (int)System.Math.Floor((double)raw / FACTOR); }
+            get { return (int)(raw >= 0 ? raw / Scale : (raw - Scale + 1) / Scale); }
+        }
+
+        public static explicit operator Number(int v)
+        {
+            return new Number(v * Scale);
+        }
+
+        public static explicit operator float(Number v)
+        {
+            return (float)v.raw / Scale;
         }
     }
 }

@@ -1,7 +1,7 @@
 namespace telnorix.proto.msg.core
 {
     /// <summary>
-    /// Court positions of the match core, numbered from 1 as the role tables number them.
+    /// Court positions as the match core numbers them, the same as telnorix.proto.msg.PositionType.
     /// </summary>
     public enum PositionType
     {
