@@ -15,8 +15,17 @@ public class GameSystem : Singleton<GameSystem>
     public TipsConfig tipsConfig;
     public DirectPurchaseConfig directPurchaseConfig;
     public FashionExclusiveConfig fashionExclusiveConfig;
-    public BaseDataConfig RoleBaseConfigData2;
+    public CommonConfig CommonConfig;
+    public LoadingConfig loadingConfig;
+    public PushConfig pushConfig;
+    public Client mClient = new Client();
+    public SceneConfig SceneConfig;
+    public SceneDynamicADConfig SceneDynamicADConfig;
+    public MatchEffectConfig MatchEffectConfig;
     public GoodsConfig GoodsConfigData;
+    public BaseDataConfig RoleBaseConfigData2;
+    public TitleItemConfig TitleItemConfig;
+    public QualifyingNewerConfig qualifyingNewerConfig;
     public BadgeAttrConfig BadgeAttrConfigData;
     public BattlePassConfig BattlePassConfig;
     public CreditConfig CreditConfig;
@@ -28,7 +37,6 @@ public class GameSystem : Singleton<GameSystem>
     public RoleShopConfig RoleShopConfig;
     public SkillConfig SkillConfig;
     public SpecialActivityConfig SpecialActivityConfig;
-    public TitleItemConfig TitleItemConfig;
     public WheelSelectionConfig WheelSelectionConfig;
     public DrillConfig drillConfig;
     public GradeCupConfig gradeCupConfig;
@@ -38,10 +46,6 @@ public class GameSystem : Singleton<GameSystem>
     public RoleImproveConfig roleImproveConfig;
     public TrialStoreConfig trialStoreConfig;
     public VoteActivityConfig voteActivityConfig;
-    public CommonConfig CommonConfig;
-    public LoadingConfig loadingConfig;
-    public PushConfig pushConfig;
-    public Client mClient = new Client();
 
     public GameSystem()
     {
@@ -49,8 +53,18 @@ public class GameSystem : Singleton<GameSystem>
         tipsConfig = configManager.GetConfig<TipsConfig>();
         directPurchaseConfig = configManager.GetConfig<DirectPurchaseConfig>();
         fashionExclusiveConfig = configManager.GetConfig<FashionExclusiveConfig>();
-        RoleBaseConfigData2 = configManager.GetConfig<BaseDataConfig>();
+        CommonConfig = configManager.GetConfig<CommonConfig>();
+        loadingConfig = configManager.GetConfig<LoadingConfig>();
+        pushConfig = configManager.GetConfig<PushConfig>();
+        SceneConfig = configManager.GetConfig<SceneConfig>();
+        SceneDynamicADConfig = configManager.GetConfig<SceneDynamicADConfig>();
+        MatchEffectConfig = configManager.GetConfig<MatchEffectConfig>();
         GoodsConfigData = configManager.GetConfig<GoodsConfig>();
+        RoleBaseConfigData2 = configManager.GetConfig<BaseDataConfig>();
+        TitleItemConfig = configManager.GetConfig<TitleItemConfig>();
+        qualifyingNewerConfig = configManager.GetConfig<QualifyingNewerConfig>();
+        PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
+        AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
         BadgeAttrConfigData = configManager.GetConfig<BadgeAttrConfig>();
         BattlePassConfig = configManager.GetConfig<BattlePassConfig>();
         CreditConfig = configManager.GetConfig<CreditConfig>();
@@ -62,7 +76,6 @@ public class GameSystem : Singleton<GameSystem>
         RoleShopConfig = configManager.GetConfig<RoleShopConfig>();
         SkillConfig = configManager.GetConfig<SkillConfig>();
         SpecialActivityConfig = configManager.GetConfig<SpecialActivityConfig>();
-        TitleItemConfig = configManager.GetConfig<TitleItemConfig>();
         WheelSelectionConfig = configManager.GetConfig<WheelSelectionConfig>();
         drillConfig = configManager.GetConfig<DrillConfig>();
         gradeCupConfig = configManager.GetConfig<GradeCupConfig>();
@@ -72,10 +85,5 @@ public class GameSystem : Singleton<GameSystem>
         roleImproveConfig = configManager.GetConfig<RoleImproveConfig>();
         trialStoreConfig = configManager.GetConfig<TrialStoreConfig>();
         voteActivityConfig = configManager.GetConfig<VoteActivityConfig>();
-        CommonConfig = configManager.GetConfig<CommonConfig>();
-        loadingConfig = configManager.GetConfig<LoadingConfig>();
-        pushConfig = configManager.GetConfig<PushConfig>();
-        PlatformPrivilegeConfig = configManager.GetConfig<PlatformPrivilegeConfig>();
-        AwardPackConfigData = configManager.GetConfig<AwardPackConfig>();
     }
 }

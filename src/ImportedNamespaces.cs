@@ -1,4 +1,5 @@
 // Namespaces that game files import but from which they use nothing.
 namespace game.main { }
 namespace MatchCore.Message { }
+namespace GameLogic { }
 namespace core.io { }

@@ -31,6 +31,12 @@ namespace telnorix.proto.msg
         BindAccountRespID = 8,
 
         [global::ProtoBuf.ProtoEnum(Name=@"ValidatePurchaseID", Value=9)]
-        ValidatePurchaseID = 9
+        ValidatePurchaseID = 9,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"MatchBeginID", Value=10)]
+        MatchBeginID = 10,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"PVPLoadProgressID", Value=11)]
+        PVPLoadProgressID = 11
     }
 }
