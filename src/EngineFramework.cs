@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 /// <summary>
@@ -6,6 +7,22 @@ using UnityEngine;
 /// </summary>
 public class EngineFramework : MonoBehaviour
 {
+    /// <summary>
+    /// Whether purchases go to the store's test (sandbox) service; this build pays through the live one.
+    /// </summary>
+    public static bool IsSanBoxPay
+    {
+        get { return false; }
+    }
+
+    /// <summary>
+    /// Logs an exception caught in a callback, so that the callback's caller carries on.
+    /// </summary>
+    public static void HandleException(Exception e)
+    {
+        Debug.LogException(e);
+    }
+
     void Awake()
     {
         DontDestroyOnLoad(gameObject);
@@ -29,5 +46,14 @@ public class EngineFramework : MonoBehaviour
                 Debug.Log("EngineFramework: every table file read");
             }
         }
+    }
+
+    /// <summary>
+    /// Lets Lua collect its garbage now, so the C# objects that only dead Lua values still held are
+    /// released.
+    /// </summary>
+    public void TriggerObjectTranslatorClear()
+    {
+        LuaScriptMgr.Instance.DoString("collectgarbage('collect')");
     }
 }

@@ -1,5 +1,8 @@
+using System;
+
 /// <summary>
-/// The state the game as a whole is in.
+/// The state the game as a whole is in. OnGameSystemSateChange is called with the old and the new
+/// state whenever it changes.
 /// </summary>
 public class GameSystemSateManager
 {
@@ -9,5 +12,21 @@ public class GameSystemSateManager
         GAME_STATE_GAME
     }
 
-    public static GameSystemSate GameState { get; set; }
+    public static Action<GameSystemSate, GameSystemSate> OnGameSystemSateChange;
+
+    private static GameSystemSate gameState;
+
+    public static GameSystemSate GameState
+    {
+        get { return gameState; }
+        set
+        {
+            GameSystemSate old = gameState;
+            gameState = value;
+            if (old != value && OnGameSystemSateChange != null)
+            {
+                OnGameSystemSateChange(old, value);
+            }
+        }
+    }
 }

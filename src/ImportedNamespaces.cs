@@ -3,3 +3,4 @@ namespace game.main { }
 namespace MatchCore.Message { }
 namespace GameLogic { }
 namespace core.io { }
+namespace UI { }

@@ -523,7 +523,7 @@ public static class LuaHelper{
     #endregion
 
     #region 运营活动
-    public static uint GetPrivilegeValue(OperatingActivityConfig activity, int i, int j)
+    public static uint GetPrivilegeValue(telnorix.proto.msg.OperatingActivityConfig activity, int i, int j)
     {
         if (activity != null && activity.privilege_value != null && activity.privilege_value.Count > i && activity.privilege_value[i].value != null && activity.privilege_value[i].value.Count > j)
         {
@@ -983,7 +983,7 @@ public static class LuaHelper{
         GCloudVoiceManager.JoinRoomByCachedName(roomId);
     }
 
-    public static string GetVoiceRoomId(string baseRoomId, bool isHome, LeagueType ltype, MatchType mType)
+    public static string GetVoiceRoomId(string baseRoomId, bool isHome, LeagueType ltype, telnorix.proto.msg.MatchType mType)
     {
         return GCloudVoiceManager.GetVoiceRoomId(baseRoomId, isHome, ltype, mType);
     }
@@ -2154,7 +2154,7 @@ public static class LuaHelper{
     {
         PlayerPrefs.SetInt("vSyncCount", fps);
         GameSystem.Instance.vSyncCount = PlayerPrefs.GetInt("vSyncCount");
-        UI.QualityManager.FPS();
+        QualityManager.FPS();
 
     }
 

@@ -16,6 +16,29 @@ namespace Loader
         }
 
         /// <summary>
+        /// This build has no asset bundles: the asset at "Assets/dir/name.ext" of any bundle is loaded
+        /// from Resources as "dir/name".
+        /// </summary>
+        public T LoadAsset<T>(string bundleName, string assetPath) where T : Object
+        {
+            string path = assetPath.StartsWith("Assets/") ? assetPath.Substring("Assets/".Length) : assetPath;
+            int extension = path.LastIndexOf('.');
+            if (extension > path.LastIndexOf('/'))
+            {
+                path = path.Substring(0, extension);
+            }
+            return Resources.Load<T>(path);
+        }
+
+        /// <summary>
+        /// A bundle's assets come from Resources, so unloading it frees what nothing uses any more.
+        /// </summary>
+        public void UnloadAssetBundle(string bundleName, bool unloadAllLoadedObjects)
+        {
+            Resources.UnloadUnusedAssets();
+        }
+
+        /// <summary>
         /// Loads the texture at path on the component's coroutines and hands it (null when missing) to
         /// onFinish a frame later.
         /// </summary>

@@ -13,6 +13,15 @@ namespace MsgHandler
         }
 
         /// <summary>
+        /// Asks the platform server for the flash-sale store. The protocol has no message for it yet,
+        /// so the request is only logged.
+        /// </summary>
+        public static void GetFlashSaleStoreInfo()
+        {
+            UnityEngine.Debug.Log("Request flash sale store info");
+        }
+
+        /// <summary>
         /// Result 0 means the account is now bound on the reply's channel.
         /// </summary>
         private void HandleBindAccountResp(Pack pack)

@@ -60,6 +60,14 @@ namespace UnityEngine
         public static int targetFrameRate { get; set; } = -1;
 
         /// <summary>
+        /// There is no browser or store app here: the address is written to the log.
+        /// </summary>
+        public static void OpenURL(string url)
+        {
+            Debug.Log("OpenURL " + url);
+        }
+
+        /// <summary>
         /// A local network when the machine has a working network interface.
         /// </summary>
         public static NetworkReachability internetReachability

@@ -36,6 +36,7 @@ namespace UnityEngine
         public static void Frame(float dt)
         {
             s_Frame++;
+            Time.frameCount = s_Frame;
             Time.deltaTime = dt;
             Time.s_Time += dt;
             SceneManagement.SceneManager.Advance();
@@ -90,6 +91,7 @@ namespace UnityEngine
             Input.heldMouseButtons.Clear();
             Time.s_Time = 0;
             Time.deltaTime = 0f;
+            Time.frameCount = 0;
             s_Frame = 0;
             s_Phase = Phase.Idle;
         }

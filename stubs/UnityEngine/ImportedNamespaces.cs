@@ -11,7 +11,3 @@ namespace UnityEngine.Events
 namespace UnityEngine.EventSystems
 {
 }
-
-namespace UnityEngine.Apple.ReplayKit
-{
-}

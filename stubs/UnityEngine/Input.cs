@@ -16,6 +16,10 @@ namespace UnityEngine
         public TouchPhase phase { get; set; }
 
         public Vector2 position { get; set; }
+
+        public float pressure { get; set; }
+
+        public float maximumPossiblePressure { get; set; }
     }
 
     public static class Input

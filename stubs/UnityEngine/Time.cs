@@ -18,5 +18,10 @@ namespace UnityEngine
         /// Seconds the current frame stands for.
         /// </summary>
         public static float deltaTime { get; internal set; }
+
+        /// <summary>
+        /// Frames run since the start.
+        /// </summary>
+        public static int frameCount { get; internal set; }
     }
 }
