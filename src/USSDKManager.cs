@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using Facebook.Unity;
 using SDKManager;
 using telnorix.proto.msg;
 using UnityEngine;
@@ -62,6 +64,50 @@ public class USSDKManager : MonoSingleton<USSDKManager>
         req.order_id = transaction;
         req.playload = receipt;
         GameSystem.Instance.mNetworkManager.m_platConn.SendPack(0, req, MsgID.ValidatePurchaseID, true);
+    }
+
+    /// <summary>
+    /// Posts the picture to the player's Facebook photos.
+    /// </summary>
+    public void FbShareLocalPic(Texture2D tex)
+    {
+        Dictionary<string, string> form = new Dictionary<string, string>();
+        form["source"] = Convert.ToBase64String(tex.EncodeToPNG());
+        FB.API("me/photos", HttpMethod.POST, ShareCallback, form);
+    }
+
+    /// <summary>
+    /// Shares the game's link (USSDKParams.FbShareUrl) on Facebook.
+    /// </summary>
+    public void FBShareURl()
+    {
+        if (string.IsNullOrEmpty(USSDKParams.FbShareUrl))
+        {
+            Debug.LogWarning("no share url");
+            return;
+        }
+        FB.ShareLink(new Uri(USSDKParams.FbShareUrl), callback: ShareCallback);
+    }
+
+    public void InviteMyFriends()
+    {
+        FB.AppRequest(CommonFunction.GetConstString("FB_INVITE_FRIENDS"), callback: ShareCallback);
+    }
+
+    /// <summary>
+    /// onShareDelg is called only for a share that went through.
+    /// </summary>
+    private void ShareCallback(IResult result)
+    {
+        if (!string.IsNullOrEmpty(result.Error))
+        {
+            Debug.LogWarning("facebook share failed: " + result.Error);
+            return;
+        }
+        if (onShareDelg != null)
+        {
+            onShareDelg();
+        }
     }
 
     public string GetIosUdid()

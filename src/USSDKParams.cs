@@ -8,4 +8,5 @@ public static class USSDKParams
     public static string AdmobIDAndroid = string.Empty;
     public static string AdmobUnitAndroid = string.Empty;
     public static string AdmobTestDeviceAndroid = string.Empty;
+    public static string FbShareUrl = string.Empty;
 }

@@ -1,6 +1,8 @@
 // Stand-in for the Facebook SDK for Unity: FB, its results and the access token. There is no Facebook here:
 // logging in answers "not signed in" unless a test's own call (SetAccount) gives the account the device is
-// signed in with; the Graph API answers "me" for the logged-in user.
+// signed in with; the Graph API answers "me" for the logged-in user. Shares, app requests and photo posts
+// succeed, each with a new id, only while logged in.
+using System;
 using System.Collections.Generic;
 
 namespace Facebook.Unity
@@ -10,6 +12,7 @@ namespace Facebook.Unity
     public enum HttpMethod
     {
         GET,
+        POST,
     }
 
     public interface IResult
@@ -24,6 +27,14 @@ namespace Facebook.Unity
     }
 
     public interface IGraphResult : IResult
+    {
+    }
+
+    public interface IShareResult : IResult
+    {
+    }
+
+    public interface IAppRequestResult : IResult
     {
     }
 
@@ -46,7 +57,7 @@ namespace Facebook.Unity
 
     public sealed class FB
     {
-        private class Result : ILoginResult, IGraphResult
+        private class Result : ILoginResult, IGraphResult, IShareResult, IAppRequestResult
         {
             public string Error { get; set; }
 
@@ -55,6 +66,7 @@ namespace Facebook.Unity
 
         private static string s_UserId;
         private static string s_UserName;
+        private static int s_LastId;
 
         public static bool IsLoggedIn
         {
@@ -101,6 +113,10 @@ namespace Facebook.Unity
                 result.ResultDictionary["id"] = s_UserId;
                 result.ResultDictionary["name"] = s_UserName;
             }
+            else if (query == "me/photos" && method == HttpMethod.POST)
+            {
+                result.ResultDictionary["id"] = (++s_LastId).ToString();
+            }
             else
             {
                 result.Error = "unknown query " + query;
@@ -109,6 +125,41 @@ namespace Facebook.Unity
             {
                 callback(result);
             }
+        }
+
+        public static void ShareLink(Uri contentURL = null, string contentTitle = "", string contentDescription = "", Uri photoURL = null, FacebookDelegate<IShareResult> callback = null)
+        {
+            Result result = Posted("postId");
+            if (callback != null)
+            {
+                callback(result);
+            }
+        }
+
+        public static void AppRequest(string message, IEnumerable<string> to = null, string data = "", string title = "", FacebookDelegate<IAppRequestResult> callback = null)
+        {
+            Result result = Posted("request");
+            if (callback != null)
+            {
+                callback(result);
+            }
+        }
+
+        /// <summary>
+        /// A result with a new id under key when logged in, else the error.
+        /// </summary>
+        private static Result Posted(string key)
+        {
+            Result result = new Result();
+            if (!IsLoggedIn)
+            {
+                result.Error = "not logged in";
+            }
+            else
+            {
+                result.ResultDictionary[key] = (++s_LastId).ToString();
+            }
+            return result;
         }
     }
 }

@@ -8,5 +8,12 @@ namespace UnityEngine
 
     public sealed class Texture2D : Texture
     {
+        /// <summary>
+        /// The texture's pixels as a PNG file; a stand-in texture has none, so the file is empty.
+        /// </summary>
+        public byte[] EncodeToPNG()
+        {
+            return new byte[0];
+        }
     }
 }
