@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
@@ -20,40 +19,14 @@ public class CommonConfig : ConfigBase
     void ReadCommonText(string text)
     {
         configs.Clear();
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
+            string key = ReadString(row, "key");
+            if (key != string.Empty)
             {
-                continue;
+                configs[key] = ReadString(row, "value");
             }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            string key = string.Empty;
-            string value = string.Empty;
-            bool isSave = true;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                if (Utils.IsCommented(head[j], vals[j]))
-                {
-                    isSave = false;
-                    break;
-                }
-                else if (head[j] == "key")
-                {
-                    key = vals[j];
-                }
-                else if (head[j] == "value")
-                {
-                    value = vals[j];
-                }
-            }
-            if (isSave && key != string.Empty)
-            {
-                configs[key] = value;
-            }
-        }
+        });
     }
 
     /// <summary>

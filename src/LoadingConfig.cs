@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -18,54 +17,14 @@ public class LoadingConfig : ConfigBase
     void ReadLoadingText(string text)
     {
         configs.Clear();
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
+            uint id = ReadUInt(row, "id");
+            if (!configs.ContainsKey(id))
             {
-                continue;
+                configs.Add(id, ReadRow<LoadingData>(row));
             }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            LoadingData data = new LoadingData();
-            uint id = 0;
-            bool isSave = true;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                string key = head[j];
-                string val = vals[j];
-                if (Utils.IsCommented(key, val))
-                {
-                    isSave = false;
-                    break;
-                }
-                else if (key == "id")
-                {
-                    uint.TryParse(val, out id);
-                }
-                else if (key == "startTime")
-                {
-                    long.TryParse(val, out data.startTime);
-                }
-                else if (key == "endTime")
-                {
-                    long.TryParse(val, out data.endTime);
-                }
-                else if (key == "spriteName")
-                {
-                    data.spriteName = val;
-                }
-                else if (key == "effectName")
-                {
-                    data.effectName = val;
-                }
-            }
-            if (isSave && !configs.ContainsKey(id))
-            {
-                configs.Add(id, data);
-            }
-        }
+        });
     }
 
     public Dictionary<uint, LoadingData> GetLoadingConfig()

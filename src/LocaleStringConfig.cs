@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 /// <summary>
@@ -17,32 +16,18 @@ public class LocaleStringConfig : ConfigBase
     void ReadLocaleStringText(string text)
     {
         strings.Clear();
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
             LocaleStringData data = new LocaleStringData();
-            bool isSave = true;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
+            foreach (KeyValuePair<string, string> cell in row)
             {
-                if (Utils.IsCommented(head[j], vals[j]))
-                {
-                    isSave = false;
-                    break;
-                }
-                data.ParseField(head[j], vals[j]);
+                data.ParseField(cell.Key, cell.Value);
             }
-            if (isSave && !string.IsNullOrEmpty(data.Key))
+            if (!string.IsNullOrEmpty(data.Key))
             {
                 strings[data.Key] = data.Value;
             }
-        }
+        });
     }
 
     /// <summary>

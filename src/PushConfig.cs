@@ -1,7 +1,5 @@
-using System;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine;
 
 /// <summary>
 /// Holds the "Push" table of local notifications and hands them to the phone's system, one a frame, while
@@ -31,57 +29,7 @@ public class PushConfig : ConfigBase
     void ReadPushText(string text)
     {
         pushes.Clear();
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
-        {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            PushItem item = new PushItem();
-            bool isSave = true;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                string key = head[j];
-                string val = vals[j];
-                if (Utils.IsCommented(key, val))
-                {
-                    isSave = false;
-                    break;
-                }
-                else if (key == "id")
-                {
-                    int.TryParse(val, out item.id);
-                }
-                else if (key == "type")
-                {
-                    int.TryParse(val, out item.type);
-                }
-                else if (key == "date")
-                {
-                    item.date = val;
-                }
-                else if (key == "time")
-                {
-                    item.time = val;
-                }
-                else if (key == "online")
-                {
-                    int.TryParse(val, out item.online);
-                }
-                else if (key == "content")
-                {
-                    item.content = val;
-                }
-            }
-            if (isSave)
-            {
-                pushes.Add(item);
-            }
-        }
+        ReadTable(text, row => pushes.Add(ReadRow<PushItem>(row)));
     }
 
     /// <summary>
