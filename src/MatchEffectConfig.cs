@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 /// <summary>
@@ -12,49 +11,15 @@ public class MatchEffectConfig : ConfigBase
 
     public MatchEffectConfig()
     {
-        RegisterFile(name, ReadConfig_txt);
+        RegisterFile(name, ReadMatchEffectText);
     }
 
-    void ReadConfig_txt(string text)
+    void ReadMatchEffectText(string text)
     {
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        sceneEffects.Clear();
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            string scene = null;
-            uint id = 0;
-            string path = null;
-            bool isCommented = false;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                if (Utils.IsCommented(head[j], vals[j]))
-                {
-                    isCommented = true;
-                    break;
-                }
-                if (head[j] == "scene")
-                {
-                    scene = vals[j];
-                }
-                else if (head[j] == "id")
-                {
-                    id = uint.Parse(vals[j]);
-                }
-                else if (head[j] == "path")
-                {
-                    path = vals[j];
-                }
-            }
-            if (isCommented)
-            {
-                continue;
-            }
+            string scene = ReadString(row, "scene");
             MatchEffectData data;
             if (!sceneEffects.TryGetValue(scene, out data))
             {
@@ -62,8 +27,8 @@ public class MatchEffectConfig : ConfigBase
                 data.SceneName = scene;
                 sceneEffects.Add(scene, data);
             }
-            data.Effects.AddLast(new KeyValuePair<uint, string>(id, path));
-        }
+            data.Effects.AddLast(new KeyValuePair<uint, string>(ReadUInt(row, "id"), ReadString(row, "path")));
+        });
     }
 
     /// <summary>

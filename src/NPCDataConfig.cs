@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using telnorix.proto.config.core;
 
@@ -12,48 +11,17 @@ public class NPCDataConfig : ConfigBase
 
     public NPCDataConfig()
     {
-        RegisterFile(name, ReadConfig_txt);
+        RegisterFile(name, ReadNPCText);
     }
 
-    void ReadConfig_txt(string text)
+    void ReadNPCText(string text)
     {
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        npcs.Clear();
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            NPCConfig npc = new NPCConfig();
-            bool isCommented = false;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                if (Utils.IsCommented(head[j], vals[j]))
-                {
-                    isCommented = true;
-                    break;
-                }
-                if (head[j] == "npc_id")
-                {
-                    npc.npc_id = uint.Parse(vals[j]);
-                }
-                else if (head[j] == "position")
-                {
-                    npc.position = uint.Parse(vals[j]);
-                }
-                else if (head[j] == "shape")
-                {
-                    npc.shape = uint.Parse(vals[j]);
-                }
-            }
-            if (!isCommented)
-            {
-                npcs[npc.npc_id] = npc;
-            }
-        }
+            NPCConfig npc = ReadRow<NPCConfig>(row);
+            npcs[npc.npc_id] = npc;
+        });
     }
 
     /// <summary>

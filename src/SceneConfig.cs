@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using telnorix.proto.msg;
 
@@ -12,44 +11,17 @@ public class SceneConfig : ConfigBase
 
     public SceneConfig()
     {
-        RegisterFile(name, ReadConfig_txt);
+        RegisterFile(name, ReadSceneText);
     }
 
-    void ReadConfig_txt(string text)
+    void ReadSceneText(string text)
     {
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        scenes.Clear();
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
-            Scene scene = new Scene();
-            bool isCommented = false;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
-            {
-                if (Utils.IsCommented(head[j], vals[j]))
-                {
-                    isCommented = true;
-                    break;
-                }
-                if (head[j] == "id")
-                {
-                    scene.id = uint.Parse(vals[j]);
-                }
-                else if (head[j] == "resourceId")
-                {
-                    scene.resourceId = vals[j];
-                }
-            }
-            if (!isCommented)
-            {
-                scenes[scene.id] = scene;
-            }
-        }
+            Scene scene = ReadRow<Scene>(row);
+            scenes[scene.id] = scene;
+        });
     }
 
     /// <summary>
