@@ -13,6 +13,8 @@ public static class LuaBinder
         BattlePassDataWrap.Register(L);
         BattlePassFunctionAwardsDataWrap.Register(L);
         BattlePasslevelAwardsDataWrap.Register(L);
+        LuaHelperWrap.Register(L);
+        LuaUIManagerWrap.Register(L);
         LuckLotteryDataWrap.Register(L);
         telnorix_proto_msg_ErrorIDWrap.Register(L);
     }

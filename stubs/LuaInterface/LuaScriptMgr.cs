@@ -798,6 +798,8 @@ return failed, register, resolve, setmetatable({}, { __mode = 'v' }), metatables
             state.PushString((string)o);
         else if (o is LuaBase)
             ((LuaBase)o).Push(state);
+        else if (o is LuaStringBuffer)
+            state.PushBuffer(((LuaStringBuffer)o).Buffer);
         else if (o is Enum || number == null)
             PushUserData(state, o);
         else if (number.GetTypeCode() >= TypeCode.SByte && number.GetTypeCode() <= TypeCode.UInt64)
