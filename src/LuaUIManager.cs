@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public static class LuaUIManager
 {
-    public const string UI_PATH = "Prefab/GUI/";
+    private const string UI_PATH = "Prefab/GUI/";
 
     public static bool ShowTeamUpgrade2 { get; set; }
 

@@ -7,7 +7,7 @@ using UnityEngine;
 /// </summary>
 public class UI3DTouchTool : MonoBehaviour
 {
-    public const float FORCE_RATE = 0.5f;
+    private const float FORCE_RATE = 0.5f;
 
     public Action On3DTouch;
 

@@ -10,19 +10,15 @@ namespace AppCmtGuide
         private const string PASSED_KEY = "AppCmtGuidePassed";
 
         /// <summary>
-        /// The trigger id and value that last asked for the guide while it was not passed yet.
+        /// Asks for a rating when the event id reached value, unless the player has already passed the
+        /// guide. The build has no rating dialog, so the request is written to the log.
         /// </summary>
-        public uint triggerId;
-        public uint triggerValue;
-
         public void TryTrigger(uint id, uint value)
         {
             if (PlayerPrefs.GetInt(PASSED_KEY, 0) == 1)
             {
                 return;
             }
-            triggerId = id;
-            triggerValue = value;
             Debug.LogFormat("AppCmtGuide triggered: {0} {1}", id, value);
         }
 
