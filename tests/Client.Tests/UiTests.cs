@@ -10,24 +10,24 @@ public class UiTests
     public UiTests()
     {
         EngineLoop.Reset();
-        foreach (System.Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>) })
+        foreach (Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>) })
         {
             type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
         }
     }
 
-    static string Log(System.Action action)
+    static string Log(Action action)
     {
-        System.IO.TextWriter console = System.Console.Out;
-        System.IO.StringWriter log = new System.IO.StringWriter();
-        System.Console.SetOut(log);
+        TextWriter console = Console.Out;
+        StringWriter log = new StringWriter();
+        Console.SetOut(log);
         try
         {
             action();
         }
         finally
         {
-            System.Console.SetOut(console);
+            Console.SetOut(console);
         }
         return log.ToString();
     }
@@ -35,12 +35,12 @@ public class UiTests
     // A folder of its own as Application.dataPath, holding the given Resources files.
     static string TempAssets(params string[] pathsAndTexts)
     {
-        string assets = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N"), "Assets");
+        string assets = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "Assets");
         for (int i = 0; i < pathsAndTexts.Length; i += 2)
         {
-            string file = System.IO.Path.Combine(assets, "Resources", pathsAndTexts[i]);
-            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(file));
-            System.IO.File.WriteAllText(file, pathsAndTexts[i + 1]);
+            string file = Path.Combine(assets, "Resources", pathsAndTexts[i]);
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, pathsAndTexts[i + 1]);
         }
         return assets;
     }
