@@ -3,7 +3,8 @@ using telnorix.proto.msg;
 
 /// <summary>
 /// A match the client plays, watches or replays: its config as the server gives it, its league and match
-/// type as the match core names them, its two teams, the scene it is played in, and whether it has begun.
+/// type as the match core names them, its two teams, the court it is played on, the scene it is played in,
+/// and whether it has begun.
 /// </summary>
 public class GameMatch
 {
@@ -16,6 +17,7 @@ public class GameMatch
     public Team m_awayTeam = new Team();
     public PlayerManager playerMgr;
     public MatchStateMachine m_stateMachine = new MatchStateMachine();
+    public GameScene mCurScene;
     public Scene sceneInfo;
 
     /// <summary>

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// The sounds of a match, one clip for each MatchSoundEvent, from Sound/Match/&lt;event&gt;.
+/// The sounds of a match, one clip for each MatchSoundEvent, from Sound/Match/&lt;event&gt;, each event
+/// played on its own source.
 /// </summary>
 public class MatchSoundPlayer : Singleton<MatchSoundPlayer>
 {
@@ -28,5 +29,30 @@ public class MatchSoundPlayer : Singleton<MatchSoundPlayer>
                 yield return null;
             }
         }
+    }
+
+    /// <summary>
+    /// Plays the event's clip, once or looping; stopOthers first stops the other events' sounds. An
+    /// event whose clip is not loaded plays nothing.
+    /// </summary>
+    public void PlaySound(MatchSoundEvent evt, bool loop, bool stopOthers)
+    {
+        AudioClip clip;
+        if (!m_clips.TryGetValue(evt, out clip))
+        {
+            return;
+        }
+        AudioManager audioManager = Singleton<AudioManager>.Instance;
+        if (stopOthers)
+        {
+            foreach (MatchSoundEvent other in m_clips.Keys)
+            {
+                audioManager.GetSource(other.ToString()).Stop();
+            }
+        }
+        AudioSource source = audioManager.GetSource(evt.ToString());
+        source.clip = clip;
+        source.loop = loop;
+        source.Play();
     }
 }

@@ -5,7 +5,9 @@ public class MatchState
 {
     public enum State
     {
-        None
+        None,
+        GOD_STEP_ON,
+        MOMENT_OF_GLORY
     }
 
     public State m_eState = State.None;

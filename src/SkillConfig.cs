@@ -2,16 +2,20 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Holds the "SkillSlot" table of skill slots, keyed by id; consumables are "goods:count" pairs
-/// separated by '&amp;'.
+/// separated by '&amp;'. Also holds the "SkillEffect" table of skill effects, keyed by id; tag points
+/// are separated by '&amp;'.
 /// </summary>
 public class SkillConfig : ConfigBase
 {
     string name = "SkillSlot";
+    string effectName = "SkillEffect";
     public Dictionary<uint, SkillSlot> slots = new Dictionary<uint, SkillSlot>();
+    public Dictionary<uint, SkillEffectData> skillEffectItems = new Dictionary<uint, SkillEffectData>();
 
     public SkillConfig()
     {
         RegisterFile(name, ReadSkillSlotText);
+        RegisterFile(effectName, ReadSkillEffectText);
     }
 
     void ReadSkillSlotText(string text)
@@ -27,6 +31,12 @@ public class SkillConfig : ConfigBase
             }
             slots[slot.id] = slot;
         });
+    }
+
+    void ReadSkillEffectText(string text)
+    {
+        skillEffectItems.Clear();
+        ReadTable(text, row => skillEffectItems[ReadUInt(row, "id")] = ReadRow<SkillEffectData>(row));
     }
 
     /// <summary>

@@ -2,6 +2,8 @@ using UnityEngine;
 using telnorix.proto.msg;
 using telnorix.proto.msg.core;
 using telnorix.proto.config;
+using LeagueType = telnorix.proto.msg.LeagueType;
+using MatchType = telnorix.proto.msg.MatchType;
 public class StatisticsView:ViewBase, PlayerActionEventHandler.IListener, UBasket.IListener{
 	GameMatch _match;
 	MatchView _matchView;

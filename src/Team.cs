@@ -14,4 +14,12 @@ public class Team
     {
         return members.Exists(member => member.m_roleInfo.acc_id == accId);
     }
+
+    /// <summary>
+    /// The player at index of the side; null when there is none.
+    /// </summary>
+    public Player GetMember(int index)
+    {
+        return index >= 0 && index < members.Count ? members[index] : null;
+    }
 }

@@ -62,7 +62,7 @@ public class MatchTests
         NewPlayer(match.m_awayTeam, "rival-a", "Rival A", 2);
         NewPlayer(match.m_awayTeam, "rival-b", "Rival B", 2);
         GameSystem.Instance.mClient.mCurMatch = match;
-        GameSystem.Instance.mClient.mCurMatchView = new MatchView("me");
+        GameSystem.Instance.mClient.mCurMatchView = new MatchView(match, "me");
         UIMatchLoading screen = UIManager.Instance.CreateUI("Prefab/GUI/UIMatchLoading").GetComponent<UIMatchLoading>();
         screen.Refresh(false);
         return screen;

@@ -2,6 +2,7 @@ namespace telnorix.proto.msg
 {
     /// <summary>
     /// MT_NONE is not the zero member: a field left at default(MatchType) holds MT_UNKNOWN.
+    /// MATCH_TYPE_PORTRAIT_PICTURE is the spotlight match, whose rounds keep no statistics.
     /// </summary>
     [global::ProtoBuf.ProtoContract(Name=@"MatchType")]
     public enum MatchType
@@ -10,6 +11,9 @@ namespace telnorix.proto.msg
         MT_UNKNOWN = 0,
 
         [global::ProtoBuf.ProtoEnum(Name=@"MT_NONE", Value=1)]
-        MT_NONE = 1
+        MT_NONE = 1,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"MATCH_TYPE_PORTRAIT_PICTURE", Value=2)]
+        MATCH_TYPE_PORTRAIT_PICTURE = 2
     }
 }
