@@ -3,7 +3,8 @@ using UnityEngine;
 /// <summary>
 /// The view of the court of a match. Once loading is complete it holds the scene's objects named
 /// "Basket" and "Ball", as the views of the match scene's basket and ball, and "Audiences", whose
-/// children are the audience, each with its shadow as child "Shadow".
+/// children are the audience, each with its shadow as child "Shadow". A match without its court
+/// (GameMatch.mCurScene) has none of them.
 /// </summary>
 public class SceneView : ViewBase
 {
@@ -30,6 +31,11 @@ public class SceneView : ViewBase
     protected override void OnLoadingCompleteImpl()
     {
         GameScene scene = _matchView.match.mCurScene;
+        if (scene == null)
+        {
+            // A match whose court is not set up has no views of it.
+            return;
+        }
         basketView = new BasketView(scene.mBasket, GameObject.Find(BASKET));
         m_ballView = new BallView(scene.mBall, GameObject.Find(BALL));
         m_audiences = GameObject.Find(AUDIENCES);

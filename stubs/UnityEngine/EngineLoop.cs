@@ -55,6 +55,7 @@ namespace UnityEngine
             ResumeCoroutines(Phase.AfterUpdate);
             s_Phase = Phase.Update;
             SendToStarted(behaviours, "LateUpdate");
+            GUILayout.drawn.Clear();
             SendToStarted(behaviours, "OnGUI");
             ResumeCoroutines(Phase.EndOfFrame);
             while (s_DestroyQueue.Count > 0)
@@ -68,8 +69,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Destroys every object of the scene (their scripts get OnDisable and OnDestroy), stops all
-        /// coroutines and scene loads, forgets loaded assets, player prefs and set touches, and puts Time and the
-        /// active scene back to the start.
+        /// coroutines and scene loads, forgets loaded assets, player prefs, set touches and GUI clicks, and puts
+        /// Time and the active scene back to the start.
         /// </summary>
         public static void Reset()
         {
@@ -89,6 +90,8 @@ namespace UnityEngine
             PlayerPrefs.s_Values.Clear();
             Input.activeTouches.Clear();
             Input.heldMouseButtons.Clear();
+            GUILayout.clicks.Clear();
+            GUILayout.drawn.Clear();
             Time.s_Time = 0;
             Time.deltaTime = 0f;
             Time.frameCount = 0;

@@ -1,0 +1,273 @@
+using System.Collections;
+using System.Reflection;
+using ClientGame;
+using telnorix.proto.msg;
+using UnityEngine;
+using Xunit;
+
+// The views of a match set up with the game's own classes: me (home) against a rival (away), both of role 2,
+// on a court the test lays out, with the SkillEffect table and the prefabs of Assets.
+[Collection("Engine")]
+public class ViewTests
+{
+    // The match HUD lies outside these views; this one keeps what they send it.
+    class MatchUI : MonoBehaviour, IMatchUI
+    {
+        public bool visible;
+        public string statistics;
+        public AchieveMent achieveMent;
+
+        public void EnableStatisticsVisible(bool visible) { this.visible = visible; }
+
+        public void UpdateStatistics(uint score, uint rebound, uint assist, uint block, bool init) { statistics = $"{score} {rebound} {assist} {block} {init}"; }
+
+        public void UpdateStatisticsAchieveMent(AchieveMent achieve) { achieveMent = achieve; }
+
+        public void UpdateStatisticsGlory(Player actor) { }
+    }
+
+    readonly GameMatch match = new GameMatch { mCurScene = new GameScene() };
+
+    public ViewTests()
+    {
+        EngineLoop.Reset();
+        foreach (System.Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>) })
+        {
+            type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        }
+        GameSystem.Instance.SkillConfig.CheckState();
+        GameSystem.Instance.mClient.mCurMatch = match;
+        string[] accounts = { "me", "rival" };
+        for (int i = 0; i < accounts.Length; i++)
+        {
+            Team team = i == 0 ? match.m_homeTeam : match.m_awayTeam;
+            Player player = new Player { index = i, m_team = team };
+            player.m_roleInfo.acc_id = accounts[i];
+            player.m_roleInfo.id = 2;
+            team.members.Add(player);
+        }
+    }
+
+    static string Log(System.Action action)
+    {
+        System.IO.TextWriter console = System.Console.Out;
+        System.IO.StringWriter log = new System.IO.StringWriter();
+        System.Console.SetOut(log);
+        try
+        {
+            action();
+        }
+        finally
+        {
+            System.Console.SetOut(console);
+        }
+        return log.ToString();
+    }
+
+    static void Run(IEnumerator routine)
+    {
+        while (routine.MoveNext())
+        {
+        }
+    }
+
+    // The court's objects and main camera, then the match view built, preloaded and loaded as the loading
+    // screen drives it.
+    MatchView LoadedView()
+    {
+        new GameObject("Basket").transform.position = new Vector3(0f, 3f, 8f);
+        new GameObject("Ball");
+        GameObject fan = new GameObject("Fan");
+        fan.transform.parent = new GameObject("Audiences").transform;
+        new GameObject("Shadow").transform.parent = fan.transform;
+        new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
+        MatchView view = new MatchView(match, "me");
+        view.enabled = true;
+        match.NotifyOnPlayerBuilt(match.m_homeTeam.members[0]);
+        match.NotifyOnPlayerBuilt(match.m_awayTeam.members[0]);
+        Run(view.Preload());
+        view.OnLoadingComplete();
+        return view;
+    }
+
+    static SkillInstance Skill(params uint[] effects)
+    {
+        SkillAction action = new SkillAction { id = 7 };
+        action.skillEffects.AddRange(effects);
+        return new SkillInstance { skill = new SkillData { actions = { action } }, curAction = action };
+    }
+
+    static UEffectSelfDestroy Effect(string res)
+    {
+        return System.Array.Find(UnityEngine.Object.FindObjectsOfType<UEffectSelfDestroy>(), effect => effect.name == "prefab/effect/" + res);
+    }
+
+    static void Frames(MatchView view, int count)
+    {
+        for (int i = 0; i < count; i++)
+        {
+            EngineLoop.Frame(0.25f);
+            view.Update(Time.deltaTime);
+        }
+    }
+
+    [Fact]
+    public void ViewTreeRegistersOnceEnablesChildrenRejectsBadIndexAndPreloadsSummedModels()
+    {
+        MatchView view = new MatchView(match, "me");
+        view.enabled = true;
+        view.enabled = false;
+        view.enabled = true;
+        string log = Log(() =>
+        {
+            match.NotifyOnPlayerBuilt(match.m_homeTeam.members[0]);
+            match.NotifyOnPlayerBuilt(match.m_awayTeam.members[0]);
+            match.NotifyOnPlayerBuilt(new Player { index = 5 });
+            Run(view.Preload());
+        });
+        Assert.DoesNotContain("already existed", log);
+        Assert.True(view.sceneView.enabled && view.GetPlayerView(1).enabled);
+        Assert.Contains("MatchView Illegal index:6", log);
+        Assert.Contains("MatchView Preload object:Prefab/Player/2 count:2", log);
+    }
+
+    [Fact]
+    public void StatisticsOf3v3LeagueGoToMatchUiWithTierAndPortraitPictureTurnsThemOff()
+    {
+        match.m_config.leagueType = LeagueType.LEAGUE_TYPE_3V3;
+        MatchView view = new MatchView(match, "me");
+        MatchUI ui = new GameObject("UIMatch").AddComponent<MatchUI>();
+        view.m_uiMatch = ui;
+        view.mainRole.mStatistics = new PlayerStatistics { total_score = 12, success_rebound_times = 10, secondary_attack = 3, success_block_times = 1 };
+        new StatisticsView(view);
+        Assert.True(ui.visible);
+        Assert.Equal("12 10 3 1 True", ui.statistics);
+        Assert.Equal((AchieveMent)2, ui.achieveMent);
+        match.m_config.matchType = telnorix.proto.msg.MatchType.MATCH_TYPE_PORTRAIT_PICTURE;
+        ui.statistics = null;
+        new StatisticsView(view);
+        Assert.False(ui.visible);
+        Assert.Null(ui.statistics);
+    }
+
+    [Fact]
+    public void SkillEffectsAppearOnTimeAtTheBoneKeepBasketEffectsAndHeedTheSwitch()
+    {
+        MatchView view = LoadedView();
+        PlayerView me = view.GetPlayerView(0);
+        Transform hand = GameUtils.FindChildRecursive(me.transform, "Bip001 R Hand");
+        hand.position = new Vector3(1f, 2f, 3f);
+        LuaHelper.MatchPlayerEffectEnable = true;
+        me.skillEffectSystem.GenerateEffects(Skill(1, 2), "dunk");
+        Frames(view, 2);
+        Assert.Null(Effect("HandFire"));
+        Frames(view, 1);
+        Assert.Equal(new Vector3(1f, 2f, 3f), Effect("HandFire").transform.position);
+        hand.position = new Vector3(4f, 5f, 6f);
+        Frames(view, 1);
+        Assert.Equal(hand.position, Effect("HandFire").transform.position);
+
+        me.skillEffectSystem.GenerateEffects(Skill(), "layup");
+        match.mCurScene.mBasket.m_state = BasketState.BS_NO_GOAL;
+        Frames(view, 1);
+        Assert.Equal(new Vector3(0f, 3f, 8f), Effect("NetSpark").transform.position);
+
+        LuaHelper.MatchPlayerEffectEnable = false;
+        me.skillEffectSystem.GenerateEffects(Skill(1), "dunk");
+        Frames(view, 3);
+        Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UEffectSelfDestroy>().Length);
+
+        LuaHelper.MatchPlayerEffectEnable = true;
+        Assert.Contains("Can not find skill effect: 99 in skill: 7", Log(() => me.skillEffectSystem.GenerateEffects(Skill(99), "dunk")));
+        LuaHelper.MatchPlayerEffectEnable = false;
+    }
+
+    [Fact]
+    public void TrackPosesPlayersWithCameraOffShowsShooterAloneAndFinishesOnTime()
+    {
+        MatchView view = LoadedView();
+        Transform track = UnityEngine.Object.Instantiate(Resources.Load<GameObject>("Prefab/Track/ResultTrack")).transform;
+        track.Find("Track1").GetComponent<UTrack>().time = 2f;
+        UResultPose home = track.Find("Track1/HomePose").GetComponent<UResultPose>();
+        home.pose = "win";
+        home.transform.position = new Vector3(1f, 0f, 2f);
+        UResultPose away = track.Find("Track1/AwayPose").GetComponent<UResultPose>();
+        away.side = 1;
+        away.pose = "lose";
+        TrackPlayer2 player = new TrackPlayer2(view);
+        int finished = 0;
+        player.onFinish = () => finished++;
+        player.LoadTrack(track.gameObject);
+        player.Play();
+        PlayerView me = view.GetPlayerView(0);
+        PlayerView rival = view.GetPlayerView(1);
+        Assert.False(view.m_cam.enabled);
+        Assert.Equal(new Vector3(1f, 0f, 2f), me.transform.position);
+        Assert.True(me.gameObject.GetComponent<Animation>().IsPlaying("win") && rival.gameObject.GetComponent<Animation>().IsPlaying("lose"));
+        player.PlayGoalShow(me, GoalTrackType.ShooterShow, null, null);
+        Assert.False(rival.gameObject.activeSelf);
+        player.Update(1.5f);
+        Assert.Equal(0, finished);
+        player.Update(0.5f);
+        player.Update(0.1f);
+        Assert.Equal(2, finished);
+    }
+
+    [Fact]
+    public void HeadBubbleStaysPutWithoutViewsThenKeepsAboveTheHead()
+    {
+        CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
+        MatchView view = LoadedView();
+        view.m_uiMatch = new GameObject("UIMatch").AddComponent<MatchUI>();
+        GameObject bubble = new GameObject("Bubble");
+        bubble.transform.parent = view.m_uiMatch.transform;
+        bubble.transform.localPosition = new Vector3(7f, 7f, 7f);
+        UITracePlayer trace = bubble.AddComponent<UITracePlayer>();
+        EngineLoop.Frame(0.1f);
+        Assert.Equal(new Vector3(7f, 7f, 7f), bubble.transform.localPosition);
+        PlayerView me = view.GetPlayerView(0);
+        me.model.head.position = new Vector3(1f, 2f, 10f);
+        trace.Reset(view, me);
+        Assert.Equal(new Vector3(-29f, 102f, 2f).ToString(), bubble.transform.localPosition.ToString());
+        me.model.head.position = new Vector3(-1f, 3f, 10f);
+        EngineLoop.Frame(0.1f);
+        Assert.Equal(new Vector3(-31f, 103f, 2f).ToString(), bubble.transform.localPosition.ToString());
+    }
+
+    [Fact]
+    public void AnimationEventsPlayBallOnGroundLeaveGroundAndBlock()
+    {
+        MatchView view = LoadedView();
+        Run(Singleton<MatchSoundPlayer>.Instance.LoadSound());
+        PlayerViewActionEventHandler handler = view.GetPlayerView(0).gameObject.GetComponent<PlayerViewActionEventHandler>();
+        handler.OnBallGrounded();
+        handler.OnLeaveGround();
+        handler.OnBlock();
+        foreach (string sound in new[] { "BallOnGround", "LeaveGround", "Block" })
+        {
+            AudioSource source = Singleton<AudioManager>.Instance.GetSource(sound);
+            Assert.True(source.isPlaying && source.clip.name == sound);
+        }
+    }
+
+    [Fact]
+    public void DebugWindowOpensInEditorWithBothButtonsAndItsButtonsHideAndFlip()
+    {
+        MatchView view = LoadedView();
+        GameSystem.Instance.mClient.mCurMatchView = view;
+        GameObject shadow = GameObject.Find("Audiences").transform.Find("Fan/Shadow").gameObject;
+        Light light = new GameObject("Sun").AddComponent<Light>();
+        new GameObject("Debug").AddComponent<TestScene>();
+        Input.heldMouseButtons.UnionWith(new[] { 0, 1 });
+        EngineLoop.Frame(1.5f);
+        Input.heldMouseButtons.Clear();
+        Assert.Equal(new[] { "TestScene", "隐藏观众", "隐藏玩家", "隐藏观众影子", "显示实际影子", "隐藏灯光" }, GUILayout.drawn);
+        GUILayout.clicks.UnionWith(new[] { "隐藏观众", "隐藏玩家", "隐藏观众影子", "显示实际影子", "隐藏灯光" });
+        EngineLoop.Frame(0.1f);
+        EngineLoop.Frame(0.1f);
+        Assert.Equal(new[] { "TestScene", "显示观众", "显示玩家", "显示观众影子", "隐藏实际影子", "显示灯光" }, GUILayout.drawn);
+        Assert.Null(GameObject.Find("Audiences"));
+        Assert.False(shadow.activeSelf || view.GetPlayerView(0).gameObject.activeSelf || light.enabled);
+        Assert.Equal(LightShadows.Hard, light.shadows);
+    }
+}
