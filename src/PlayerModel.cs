@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class PlayerModel
 {
-    public const string HEAD_BONE = "Bip001 Head";
+    const string HEAD_BONE = "Bip001 Head";
 
     public Transform head;
 

@@ -1,7 +1,7 @@
 namespace IM
 {
     /// <summary>
-    /// The match core's random numbers, the same series on every device for the same seed.
+    /// The match core's source of random numbers.
     /// </summary>
     public class Random
     {
