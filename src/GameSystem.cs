@@ -9,9 +9,7 @@ public class GameSystem : Singleton<GameSystem>
     public CommonConfig CommonConfig;
     public LoadingConfig loadingConfig;
     public PushConfig pushConfig;
-    public NetworkManager mNetworkManager = new NetworkManager();
     public Client mClient = new Client();
-    public int vSyncCount;
     public BaseDataConfig RoleBaseConfigData2;
     public GoodsConfig GoodsConfigData;
     public BadgeAttrConfig BadgeAttrConfigData;
