@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using telnorix.proto.msg;
 
 namespace MsgHandler
@@ -7,9 +8,38 @@ namespace MsgHandler
     /// </summary>
     public class PlatMsgHandler : MsgHandlerBase
     {
+        /// <summary>
+        /// Invitations that came while they could not be shown (during a load), oldest first.
+        /// </summary>
+        private Queue<Pack> m_invitePool = new Queue<Pack>();
+
         public PlatMsgHandler()
         {
             RegisterHandler(MsgID.BindAccountRespID, HandleBindAccountResp);
+        }
+
+        /// <summary>
+        /// Keeps an invitation pack to be shown later by PopupNextInviteMsg.
+        /// </summary>
+        public void PoolInviteMsg(Pack pack)
+        {
+            m_invitePool.Enqueue(pack);
+        }
+
+        public bool InvitePoolNotEmpty()
+        {
+            return m_invitePool.Count > 0;
+        }
+
+        /// <summary>
+        /// Shows the oldest pooled invitation: hands it to the handlers of its MsgID.
+        /// </summary>
+        public void PopupNextInviteMsg()
+        {
+            if (m_invitePool.Count > 0)
+            {
+                HandlePack(m_invitePool.Dequeue());
+            }
         }
 
         /// <summary>
