@@ -159,4 +159,34 @@ public class NetworkTests
         ValidatePurchase req = server.Last<ValidatePurchase>();
         Assert.Equal(("r", "p", "t"), (req.playload, req.product_id, req.order_id));
     }
+
+    [Fact]
+    public void WatchedAdClaimsRewardThenGoodsPopupOnceAndReachMax()
+    {
+        new LuaScriptMgr();
+        CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
+        USSDKParams.AdmobIDAndroid = "app";
+        USSDKParams.AdmobUnitAndroid = "unit";
+        ModAdsManager ads = ModAdsManager.Instance;
+        int refreshed = 0;
+        ads.OnRefresh = () => refreshed++;
+        AlreadyWatchVideoResp rewarded = new AlreadyWatchVideoResp { result = 0, type = 2 };
+        rewarded.awards.Add(new KeyValueData { id = 5, value = 10 });
+        rewarded.awards.Add(new KeyValueData { id = 6, value = 1 });
+        server.ReplyTo(MsgID.AlreadyWatchVideoID, MsgID.AlreadyWatchVideoRespID, rewarded);
+        server.ReplyTo(MsgID.AlreadyWatchVideoID, MsgID.AlreadyWatchVideoRespID, new AlreadyWatchVideoResp { result = 1, type = 3 });
+
+        ads.WatchAds(2);
+        GoogleMobileAds.Api.RewardBasedVideoAd.Instance.UserWatches(true);
+        Assert.Equal(2u, server.Last<AlreadyWatchVideo>().type);
+        LuaComponent popup = UIManager.Instance.m_uiRootBasePanel.transform.GetComponentInChildren<LuaComponent>();
+        Assert.Equal("5:10;6:1;", popup.table["goods"]);
+
+        ads.WatchAds(3);
+        GoogleMobileAds.Api.RewardBasedVideoAd.Instance.UserWatches(true);
+        Assert.Equal(3u, server.Last<AlreadyWatchVideo>().type);
+        EngineLoop.Frame(0.1f);
+        Assert.Equal(CommonFunction.GetConstString("REACH_MAX"), UITips.tip.transform.Find("Label").GetComponent<UILabel>().text);
+        Assert.Equal(1, refreshed);
+    }
 }
