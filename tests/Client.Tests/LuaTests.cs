@@ -2,6 +2,7 @@ using LuaInterface;
 using telnorix.proto.msg;
 using Xunit;
 
+[Collection("Engine")]
 public class LuaTests
 {
     [Fact]
