@@ -11,6 +11,10 @@ public static class Program
         {
             EngineLoop.Frame(1f / 30f);
         }
-        EngineLoop.Frame(1f / 30f);
+        // A few more seconds, for the loading screen to finish.
+        for (int frame = 0; frame < 90; frame++)
+        {
+            EngineLoop.Frame(1f / 30f);
+        }
     }
 }
