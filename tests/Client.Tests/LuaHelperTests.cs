@@ -12,11 +12,7 @@ public class LuaHelperTests
     // An empty scene and new game systems; with tables, the configs read them ("Name", "text", ...).
     static LuaScriptMgr Fresh(params string[] tables)
     {
-        EngineLoop.Reset();
-        foreach (System.Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>), typeof(Singleton<MainPlayer>) })
-        {
-            type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
+        TestWorld.Reset();
         if (tables.Length == 0)
         {
             new GameObject("EngineFramework").AddComponent<EngineFramework>();
@@ -38,14 +34,6 @@ public class LuaHelperTests
         return new LuaScriptMgr();
     }
 
-    static string Log(System.Action action)
-    {
-        TextWriter console = System.Console.Out;
-        StringWriter log = new StringWriter();
-        System.Console.SetOut(log);
-        try { action(); } finally { System.Console.SetOut(console); }
-        return log.ToString();
-    }
 
     [Fact]
     public void LuaCallbacksRunAndPlatformMessagesReachTheHandlersOfTheirUI()
@@ -64,7 +52,7 @@ public class LuaHelperTests
         server.Reply(MsgID.AlreadyWatchVideoRespID, new AlreadyWatchVideoResp { result = 1 });
         lua.DoString($"got.first = got.body; got.body = nil; LuaHelper.UnRegisterPlatMsgHandler({(int)MsgID.AlreadyWatchVideoRespID}, 'UIShop')");
         server.Reply(MsgID.AlreadyWatchVideoRespID, new AlreadyWatchVideoResp { result = 1 });
-        string log = Log(() => lua.DoString($"LuaHelper.UnRegisterPlatMsgHandler({(int)MsgID.AlreadyWatchVideoRespID}, 'UIBag')"));
+        string log = TestWorld.Log(() => lua.DoString($"LuaHelper.UnRegisterPlatMsgHandler({(int)MsgID.AlreadyWatchVideoRespID}, 'UIBag')"));
 
         Assert.Equal(2u, server.Last<AlreadyWatchVideo>().type);
         Assert.Equal(new object[] { true, button, "\b\u0001", null }, lua.DoString("return got.action, got.go, got.first, got.body"));
@@ -77,7 +65,7 @@ public class LuaHelperTests
     {
         LuaScriptMgr lua = Fresh("TitleItem", "switch\tid\tname\r\n\t7\tAce", "RoleBase", "switch\tid\tattrs\r\n\t3\t1:10");
         object[] results = null;
-        string log = Log(() => results = lua.DoString(@"
+        string log = TestWorld.Log(() => results = lua.DoString(@"
             local attrs = LuaHelper.ParseAttrTable('1:10&2:20')
             local role = LuaHelper.GetConfigDataLuaTable('BaseDataConfig', 'GetConfigData', { id = 3 })
             return attrs[1], attrs[2], LuaHelper.GetTitleById(7).name, LuaHelper.GetTitleById(8), role.attrs[1],
@@ -96,7 +84,7 @@ public class LuaHelperTests
         player.RechargeLimitedList.Add(new RechargeActivity { id = 5, type = 2, expire = 3 });
         player.RechargeLimitedList.Add(new RechargeActivity { id = 6, type = 1 });
         object[] results = null;
-        string log = Log(() => results = lua.DoString(@"
+        string log = TestWorld.Log(() => results = lua.DoString(@"
             LuaHelper.UpdateRechargeLimitData(0, 5)
             LuaHelper.UpdateRechargeTime(1, 5)
             LuaHelper.SetLimitBoxInfo(9, 100, 1)
@@ -123,7 +111,7 @@ public class LuaHelperTests
         FB.SetAccount("fb1", "Ann");
         FB.LogInWithReadPermissions();
         object[] results = null;
-        string log = Log(() => results = lua.DoString(@"
+        string log = TestWorld.Log(() => results = lua.DoString(@"
             local shared = false
             LuaHelper.AddShareResultHandle(LuaHelper.Action(function() shared = true end))
             LuaHelper.ShareFbLink()

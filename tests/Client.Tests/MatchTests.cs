@@ -10,11 +10,7 @@ public class MatchTests
 {
     public MatchTests()
     {
-        EngineLoop.Reset();
-        foreach (System.Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>) })
-        {
-            type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
+        TestWorld.Reset();
         ConfigManager configs = Singleton<ConfigManager>.Instance;
         configs.RegisterAllConfigs();
         while (configs.pendingFileCount > 0)
@@ -27,21 +23,6 @@ public class MatchTests
         Singleton<MainPlayer>.Instance.Name = "Me";
     }
 
-    static string Log(System.Action action)
-    {
-        System.IO.TextWriter console = System.Console.Out;
-        System.IO.StringWriter log = new System.IO.StringWriter();
-        System.Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            System.Console.SetOut(console);
-        }
-        return log.ToString();
-    }
 
     static Player NewPlayer(Team team, string acc, string name, uint roleId)
     {
@@ -135,7 +116,7 @@ public class MatchTests
     public void CourtAdsShowBoardsAndSceneEffectsOffStripsEffects()
     {
         SceneDynamicADLoadManager ads = Singleton<SceneDynamicADLoadManager>.Instance;
-        Assert.Contains("No adRoot GameObject", Log(() => ads.LoadAD("Court")));
+        Assert.Contains("No adRoot GameObject", TestWorld.Log(() => ads.LoadAD("Court")));
         GameObject adRoot = new GameObject("adRoot");
         GameObject board1 = new GameObject("board1");
         board1.transform.parent = adRoot.transform;

@@ -25,14 +25,6 @@ public class NetworkTests
         return ServerManager.Instance;
     }
 
-    static string Log(Action action)
-    {
-        TextWriter console = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try { action(); } finally { Console.SetOut(console); }
-        return log.ToString();
-    }
 
     [Fact]
     public void LatencyReportReachesServerBySectionAndResets()
@@ -110,7 +102,7 @@ public class NetworkTests
         ThirdPartManager.Instance.SetPush(7, 3, tomorrow, "12:00:00", 1, "hi");
         ThirdPartManager.Instance.SetPush(8, 5, "", "60", 0, "win");
         ThirdPartManager.Instance.SetPush(9, 1, "", "00:00:00", 0, "daily");
-        Assert.Contains("type error!4", Log(() => ThirdPartManager.Instance.SetPush(10, 4, tomorrow, "12:00:00", 1, "x")));
+        Assert.Contains("type error!4", TestWorld.Log(() => ThirdPartManager.Instance.SetPush(10, 4, tomorrow, "12:00:00", 1, "x")));
 
         Assert.Equal(8, pushes.Count);
         Assert.Equal(($"fireDate@{tomorrow} 12:00:00@alertBody@hi@userInfoKey@7", true), (pushes[0].Content, pushes[0].Repeat));

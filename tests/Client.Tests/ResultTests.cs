@@ -13,11 +13,7 @@ public class ResultTests
 
     public ResultTests()
     {
-        EngineLoop.Reset();
-        foreach (System.Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>), typeof(Singleton<MainPlayer>) })
-        {
-            type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
+        TestWorld.Reset();
         // Sub section 1 protects nothing, 2 protects at 30 of the 100 that add a star, 3 lacks its star score.
         string assets = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString("N"), "Assets");
         System.IO.Directory.CreateDirectory(System.IO.Path.Combine(assets, "Resources", "Config"));
@@ -45,21 +41,6 @@ public class ResultTests
         return root.Find(path).GetComponent<UILabel>().text;
     }
 
-    static string Log(System.Action action)
-    {
-        System.IO.TextWriter console = System.Console.Out;
-        System.IO.StringWriter log = new System.IO.StringWriter();
-        System.Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            System.Console.SetOut(console);
-        }
-        return log.ToString();
-    }
 
     static void Frames(int count)
     {
@@ -112,7 +93,7 @@ public class ResultTests
         Assert.Equal(0.5f, bar.GetComponent<UIProgressBar>().value);
 
         player.QualifyingNewerScore = 2000;
-        string log = Log(() => gauge.GetComponent<UIScreamScorePanel>().Refresh());
+        string log = TestWorld.Log(() => gauge.GetComponent<UIScreamScorePanel>().Refresh());
         Assert.Contains("配置错误,段位尖叫指数最大分数不能为0", log);
     }
 

@@ -9,28 +9,9 @@ public class UiTests
 {
     public UiTests()
     {
-        EngineLoop.Reset();
-        foreach (Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>) })
-        {
-            type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
+        TestWorld.Reset();
     }
 
-    static string Log(Action action)
-    {
-        TextWriter console = Console.Out;
-        StringWriter log = new StringWriter();
-        Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            Console.SetOut(console);
-        }
-        return log.ToString();
-    }
 
     // A folder of its own as Application.dataPath, holding the given Resources files.
     static string TempAssets(params string[] pathsAndTexts)
@@ -106,7 +87,7 @@ public class UiTests
         try
         {
             GameObject screen = null;
-            Assert.Contains("SceneLoading Awake parse prefab error!", Log(() => screen = CommonFunction.InstantiateObject(SceneLoading.UI_NAME, null)));
+            Assert.Contains("SceneLoading Awake parse prefab error!", TestWorld.Log(() => screen = CommonFunction.InstantiateObject(SceneLoading.UI_NAME, null)));
             Assert.Equal("Untagged", screen.tag);
         }
         finally
@@ -123,7 +104,7 @@ public class UiTests
         try
         {
             UIAtlas atlas = null;
-            Assert.Contains("GetAtlas is null =>Atlas/none", Log(() => atlas = ResourceLoadManager.Instance.GetAtlas("Atlas/none")));
+            Assert.Contains("GetAtlas is null =>Atlas/none", TestWorld.Log(() => atlas = ResourceLoadManager.Instance.GetAtlas("Atlas/none")));
             Assert.Null(atlas);
             string error = null;
             ResourceLoadManager.Instance.LoadSound("Sound/none", null, message => error = message);

@@ -30,11 +30,7 @@ public class ViewTests
 
     public ViewTests()
     {
-        EngineLoop.Reset();
-        foreach (System.Type type in new[] { typeof(Singleton<ConfigManager>), typeof(Singleton<GameSystem>) })
-        {
-            type.GetField("instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        }
+        TestWorld.Reset();
         GameSystem.Instance.SkillConfig.CheckState();
         GameSystem.Instance.mClient.mCurMatch = match;
         string[] accounts = { "me", "rival" };
@@ -48,21 +44,6 @@ public class ViewTests
         }
     }
 
-    static string Log(System.Action action)
-    {
-        System.IO.TextWriter console = System.Console.Out;
-        System.IO.StringWriter log = new System.IO.StringWriter();
-        System.Console.SetOut(log);
-        try
-        {
-            action();
-        }
-        finally
-        {
-            System.Console.SetOut(console);
-        }
-        return log.ToString();
-    }
 
     static void Run(IEnumerator routine)
     {
@@ -118,7 +99,7 @@ public class ViewTests
         view.enabled = true;
         view.enabled = false;
         view.enabled = true;
-        string log = Log(() =>
+        string log = TestWorld.Log(() =>
         {
             match.NotifyOnPlayerBuilt(match.m_homeTeam.members[0]);
             match.NotifyOnPlayerBuilt(match.m_awayTeam.members[0]);
@@ -178,7 +159,7 @@ public class ViewTests
         Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UEffectSelfDestroy>().Length);
 
         LuaHelper.MatchPlayerEffectEnable = true;
-        Assert.Contains("Can not find skill effect: 99 in skill: 7", Log(() => me.skillEffectSystem.GenerateEffects(Skill(99), "dunk")));
+        Assert.Contains("Can not find skill effect: 99 in skill: 7", TestWorld.Log(() => me.skillEffectSystem.GenerateEffects(Skill(99), "dunk")));
         LuaHelper.MatchPlayerEffectEnable = false;
     }
 
