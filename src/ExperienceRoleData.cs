@@ -53,7 +53,7 @@ public class ExperienceRoleConfig : ConfigBase
         // A file with only a header row, or nothing at all, is logged and no entries are loaded.
         if (strs.Length <= 1)
         {
-            Debug.LogErrorFormat("配置文件{0}，未读出内容！", "FirstBoxWin");
+            Debug.LogErrorFormat("配置文件{0}，未读出内容！", path);
             return;
         }
 

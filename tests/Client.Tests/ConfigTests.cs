@@ -83,7 +83,7 @@ public class ConfigTests : System.IDisposable
         Assert.Equal(12u, config.GetConfig(5).role_id);
         Assert.Null(config.GetConfig(6));
         Load<ExperienceRoleConfig>("FreeLimit", Table(header));
-        Assert.Contains("配置文件FirstBoxWin，未读出内容！", log.ToString());
+        Assert.Contains("配置文件FreeLimit，未读出内容！", log.ToString());
         Load<ExperienceRoleConfig>("FreeLimit", Table(header, "_ 5 A 1 1 1 1", "_ 5 B 1 1 1 1"));
         Assert.Contains("FreeLimit failed to read", log.ToString());
     }
