@@ -30,89 +30,29 @@ public class QualifyingNewerConfig : ConfigBase
         protectScreamScores.Clear();
         addStarScreamScores.Clear();
 
-        string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-        string[] seps = new string[] { "\t" };
-        string[] head = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
-        for (int i = 1; i < lines.Length; i++)
+        ReadTable(text, row =>
         {
-            if (lines[i] == string.Empty)
-            {
-                continue;
-            }
-            string[] vals = lines[i].Split(seps, StringSplitOptions.None);
             telnorix.proto.config.QualifyingNewerConfig grade = new telnorix.proto.config.QualifyingNewerConfig();
-            uint protectScore = 0;
-            uint addStarScore = 0;
-            bool isSave = true;
-            for (int j = 0; j < vals.Length && j < head.Length; j++)
+            grade.score = ReadUInt(row, "score");
+            grade.title = ReadString(row, "title");
+            grade.star = ReadUInt(row, "star");
+            grade.icon = ReadString(row, "icon");
+            grade.sub_section = ReadUInt(row, "sub_section");
+            grade.section = ReadUInt(row, "section");
+            grade.dan_word_effect = ReadString(row, "dan_word_effect");
+            grade.dan_effect_pos = ReadString(row, "dan_effect_pos");
+            grade.dan_effect_scale = ReadString(row, "dan_effect_scale");
+
+            MinSubSection = grades.Count == 0 ? grade.sub_section : Math.Min(MinSubSection, grade.sub_section);
+            MaxSubSection = Math.Max(MaxSubSection, grade.sub_section);
+            grades.Add(grade);
+            // The rows of one sub section share its scream scores; the first row gives them.
+            if (!protectScreamScores.ContainsKey(grade.sub_section))
             {
-                string key = head[j];
-                string val = vals[j];
-                uint number;
-                uint.TryParse(val, out number);
-                if (Utils.IsCommented(key, val))
-                {
-                    isSave = false;
-                    break;
-                }
-                else if (key == "score")
-                {
-                    grade.score = number;
-                }
-                else if (key == "title")
-                {
-                    grade.title = val;
-                }
-                else if (key == "star")
-                {
-                    grade.star = number;
-                }
-                else if (key == "icon")
-                {
-                    grade.icon = val;
-                }
-                else if (key == "sub_section")
-                {
-                    grade.sub_section = number;
-                }
-                else if (key == "section")
-                {
-                    grade.section = number;
-                }
-                else if (key == "dan_word_effect")
-                {
-                    grade.dan_word_effect = val;
-                }
-                else if (key == "dan_effect_pos")
-                {
-                    grade.dan_effect_pos = val;
-                }
-                else if (key == "dan_effect_scale")
-                {
-                    grade.dan_effect_scale = val;
-                }
-                else if (key == "protect_scream_score")
-                {
-                    protectScore = number;
-                }
-                else if (key == "add_star_scream_score")
-                {
-                    addStarScore = number;
-                }
+                protectScreamScores.Add(grade.sub_section, ReadUInt(row, "protect_scream_score"));
+                addStarScreamScores.Add(grade.sub_section, ReadUInt(row, "add_star_scream_score"));
             }
-            if (isSave)
-            {
-                MinSubSection = grades.Count == 0 ? grade.sub_section : Math.Min(MinSubSection, grade.sub_section);
-                MaxSubSection = Math.Max(MaxSubSection, grade.sub_section);
-                grades.Add(grade);
-                // The rows of one sub section share its scream scores; the first row gives them.
-                if (!protectScreamScores.ContainsKey(grade.sub_section))
-                {
-                    protectScreamScores.Add(grade.sub_section, protectScore);
-                    addStarScreamScores.Add(grade.sub_section, addStarScore);
-                }
-            }
-        }
+        });
     }
 
     /// <summary>
