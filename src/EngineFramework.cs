@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// The game's boot component, the first one the host starts. It creates the game's systems and
-/// reads the tables, one file a frame.
+/// reads the tables, one file a frame; each frame it updates and late-updates the current match view.
 /// </summary>
 public class EngineFramework : MonoBehaviour
 {
@@ -45,6 +45,20 @@ public class EngineFramework : MonoBehaviour
             {
                 Debug.Log("EngineFramework: every table file read");
             }
+        }
+        MatchView matchView = GameSystem.Instance.mClient.mCurMatchView;
+        if (matchView != null)
+        {
+            matchView.Update(Time.deltaTime);
+        }
+    }
+
+    void LateUpdate()
+    {
+        MatchView matchView = GameSystem.Instance.mClient.mCurMatchView;
+        if (matchView != null)
+        {
+            matchView.LateUpdate(Time.deltaTime);
         }
     }
 

@@ -2,13 +2,15 @@ using UnityEngine;
 
 /// <summary>
 /// The view of a match, seen from one account: the main player's, or the player watched. Its children
-/// are the scene's view and, as the match builds its players, one view for each player at the player's
-/// index; the match camera is the main camera once loading is complete.
+/// are the scene's view, the statistics view once the HUD is up, and, as the match builds its players, one
+/// view for each player at the player's index. Once loading is complete the match camera is the main camera
+/// and the match HUD is created; it goes with the view.
 /// </summary>
 public class MatchView : ViewBase
 {
     const int SCENE_VIEW = 0;
-    const int PLAYER_VIEWS = 1;
+    const int STATISTICS_VIEW = 1;
+    const int PLAYER_VIEWS = 2;
 
     public GameMatch match;
     public string mainAccID;
@@ -56,6 +58,16 @@ public class MatchView : ViewBase
     protected override void OnLoadingCompleteImpl()
     {
         m_cam = Camera.main;
+        m_uiMatch = UIManager.Instance.CreateUI(UIMatch.UI_NAME).GetComponent<UIMatch>();
+        SetChild(STATISTICS_VIEW, new StatisticsView(this));
+    }
+
+    protected override void OnDestroy()
+    {
+        if (m_uiMatch != null)
+        {
+            Object.Destroy(m_uiMatch.transform.gameObject);
+        }
     }
 
     /// <summary>

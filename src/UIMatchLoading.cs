@@ -577,6 +577,7 @@ public class UIMatchLoading : MonoBehaviour
 
         // matchView is read again here, since it may have been set after Awake.
         matchView = GameSystem.Instance.mClient.mCurMatchView;
+        matchView.enabled = true;
 
         // 往队列添加三个LoadingCommand
         _LoadScene();

@@ -1,3 +1,5 @@
+using telnorix.proto.msg;
+
 namespace MsgHandler
 {
     /// <summary>
@@ -5,5 +7,17 @@ namespace MsgHandler
     /// </summary>
     public class GameMsgHandler : MsgHandlerBase
     {
+        public GameMsgHandler()
+        {
+            RegisterHandler(MsgID.GameBeginRespID, HandleGameBeginResp);
+        }
+
+        /// <summary>
+        /// The server's answer to MatchBegin: the current match begins.
+        /// </summary>
+        private void HandleGameBeginResp(Pack pack)
+        {
+            GameSystem.Instance.mClient.mCurMatch.Begin(pack.Deserialize<GameBeginResp>());
+        }
     }
 }

@@ -37,11 +37,15 @@ public class MatchTests
     // Me against two rivals on scene 1 of the Scene table, as the client's current match and view.
     static UIMatchLoading NewLoadingScreen(bool pvp)
     {
-        GameMatch match = new GameMatch { sceneInfo = new Scene { resourceId = "1" } };
+        GameMatch match = new GameMatch { sceneInfo = new Scene { resourceId = "1" }, mCurScene = new GameScene() };
         match.m_config.isPVP = pvp;
         NewPlayer(match.m_homeTeam, "me", "Me", 1);
         NewPlayer(match.m_awayTeam, "rival-a", "Rival A", 2);
         NewPlayer(match.m_awayTeam, "rival-b", "Rival B", 2);
+        for (int i = 0; i < match.playerMgr.GetPlayerCount(); i++)
+        {
+            match.playerMgr.GetPlayerByIndex(i).index = i;
+        }
         GameSystem.Instance.mClient.mCurMatch = match;
         GameSystem.Instance.mClient.mCurMatchView = new MatchView(match, "me");
         UIMatchLoading screen = UIManager.Instance.CreateUI("Prefab/GUI/UIMatchLoading").GetComponent<UIMatchLoading>();
@@ -55,10 +59,11 @@ public class MatchTests
     }
 
     [Fact]
-    public void VsLoadingFillsCardsAndTipLoadsToFullAndBeginsMatch()
+    public void VsLoadingFillsCardsAndTipLoadsToFullAndGoesWhenTheServerBeginsTheMatch()
     {
         GameServer server = new GameServer("match-game");
         GameSystem.Instance.mNetworkManager.m_gameConn.Connect(server.Address);
+        server.ReplyTo(MsgID.MatchBeginID, MsgID.GameBeginRespID, new GameBeginResp());
         UIMatchLoading screen = NewLoadingScreen(false);
         ChallengeLoadingItem me = Card(screen, "TopLeft/Left/Grid/LeftItem2/ChallengeLeftItem");
         for (int i = 0; i < 300 && GameSystem.Instance.mClient.curClientState != Client.State.gaming; i++)
@@ -70,8 +75,13 @@ public class MatchTests
         Assert.Equal("Pass before you shoot.", screen.transform.Find("Window/Middle/NarrowBase/Tip").GetComponent<UILabel>().text);
         Assert.Equal("Court", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
         Assert.Equal("100%", me.transform.Find("Loading").GetComponent<UILabel>().text);
-        Assert.Equal(Client.State.gaming, GameSystem.Instance.mClient.curClientState);
         Assert.NotNull(server.Last<MatchBegin>());
+        MatchView view = GameSystem.Instance.mClient.mCurMatchView;
+        Assert.NotNull(view.GetPlayerView(2).gameObject);
+        Assert.NotNull(view.m_uiMatch);
+        EngineLoop.Frame(0.1f);
+        Assert.True(GameSystem.Instance.mClient.mCurMatch.running);
+        Assert.True(screen == null);
     }
 
     [Fact]

@@ -6,31 +6,17 @@ using UnityEngine;
 using Xunit;
 
 // The views of a match set up with the game's own classes: me (home) against a rival (away), both of role 2,
-// on a court the test lays out, with the SkillEffect table and the prefabs of Assets.
+// on a court the test lays out, with the SkillEffect table and the prefabs of Assets, after the boot, whose
+// frames update the current match view.
 [Collection("Engine")]
 public class ViewTests
 {
-    // The match HUD lies outside these views; this one keeps what they send it.
-    class MatchUI : MonoBehaviour, IMatchUI
-    {
-        public bool visible;
-        public string statistics;
-        public AchieveMent achieveMent;
-
-        public void EnableStatisticsVisible(bool visible) { this.visible = visible; }
-
-        public void UpdateStatistics(uint score, uint rebound, uint assist, uint block, bool init) { statistics = $"{score} {rebound} {assist} {block} {init}"; }
-
-        public void UpdateStatisticsAchieveMent(AchieveMent achieve) { achieveMent = achieve; }
-
-        public void UpdateStatisticsGlory(Player actor) { }
-    }
-
     readonly GameMatch match = new GameMatch { mCurScene = new GameScene() };
 
     public ViewTests()
     {
         TestWorld.Reset();
+        new GameObject("EngineFramework").AddComponent<EngineFramework>();
         GameSystem.Instance.SkillConfig.CheckState();
         GameSystem.Instance.mClient.mCurMatch = match;
         string[] accounts = { "me", "rival" };
@@ -52,8 +38,8 @@ public class ViewTests
         }
     }
 
-    // The court's objects and main camera, then the match view built, preloaded and loaded as the loading
-    // screen drives it.
+    // The court's objects and main camera, then the match view made current, built, preloaded and loaded as
+    // the loading screen drives it.
     MatchView LoadedView()
     {
         new GameObject("Basket").transform.position = new Vector3(0f, 3f, 8f);
@@ -63,6 +49,7 @@ public class ViewTests
         new GameObject("Shadow").transform.parent = fan.transform;
         new GameObject("Main Camera") { tag = "MainCamera" }.AddComponent<Camera>();
         MatchView view = new MatchView(match, "me");
+        GameSystem.Instance.mClient.mCurMatchView = view;
         view.enabled = true;
         match.NotifyOnPlayerBuilt(match.m_homeTeam.members[0]);
         match.NotifyOnPlayerBuilt(match.m_awayTeam.members[0]);
@@ -83,12 +70,11 @@ public class ViewTests
         return System.Array.Find(UnityEngine.Object.FindObjectsOfType<UEffectSelfDestroy>(), effect => effect.name == "prefab/effect/" + res);
     }
 
-    static void Frames(MatchView view, int count)
+    static void Frames(int count)
     {
         for (int i = 0; i < count; i++)
         {
             EngineLoop.Frame(0.25f);
-            view.Update(Time.deltaTime);
         }
     }
 
@@ -108,27 +94,35 @@ public class ViewTests
         });
         Assert.DoesNotContain("already existed", log);
         Assert.True(view.sceneView.enabled && view.GetPlayerView(1).enabled);
-        Assert.Contains("MatchView Illegal index:6", log);
+        Assert.Contains("MatchView Illegal index:7", log);
         Assert.Contains("MatchView Preload object:Prefab/Player/2 count:2", log);
     }
 
     [Fact]
-    public void StatisticsOf3v3LeagueGoToMatchUiWithTierAndPortraitPictureTurnsThemOff()
+    public void StatisticsOf3v3LeagueGoToTheHudWithTierGloryGoalsMarkTheActorAndTheHudGoesWithTheView()
     {
         match.m_config.leagueType = LeagueType.LEAGUE_TYPE_3V3;
-        MatchView view = new MatchView(match, "me");
-        MatchUI ui = new GameObject("UIMatch").AddComponent<MatchUI>();
-        view.m_uiMatch = ui;
-        view.mainRole.mStatistics = new PlayerStatistics { total_score = 12, success_rebound_times = 10, secondary_attack = 3, success_block_times = 1 };
-        new StatisticsView(view);
-        Assert.True(ui.visible);
-        Assert.Equal("12 10 3 1 True", ui.statistics);
-        Assert.Equal((AchieveMent)2, ui.achieveMent);
+        Player me = match.m_homeTeam.members[0];
+        me.m_name = "Me";
+        me.mStatistics = new PlayerStatistics { total_score = 12, success_rebound_times = 10, secondary_attack = 3, success_block_times = 1 };
+        MatchView view = LoadedView();
+        Transform hud = view.m_uiMatch.transform;
+        Assert.True(hud.Find("Statistics").gameObject.activeSelf);
+        Assert.Equal("12 10 3 1", string.Join(" ", new[] { "Score", "Rebound", "Assist", "Block" }.Select(label => hud.Find("Statistics/" + label).GetComponent<UILabel>().text)));
+        Assert.Equal("AchieveMent_2", hud.Find("Statistics/AchieveMent").GetComponent<UISprite>().spriteName);
+
+        match.m_stateMachine.m_curState.m_eState = MatchState.State.MOMENT_OF_GLORY;
+        new StatisticsView(view).OnGoal(match.mCurScene.mBasket, new UBasketball { m_actor = me });
+        Assert.Equal("Me", hud.Find("Glory").GetComponent<UILabel>().text);
+        Assert.True(hud.Find("Glory").gameObject.activeSelf);
+
         match.m_config.matchType = telnorix.proto.msg.MatchType.MATCH_TYPE_PORTRAIT_PICTURE;
-        ui.statistics = null;
         new StatisticsView(view);
-        Assert.False(ui.visible);
-        Assert.Null(ui.statistics);
+        Assert.False(hud.Find("Statistics").gameObject.activeSelf);
+        GameSystem.Instance.mClient.mCurMatchView = null;
+        view.Destroy();
+        EngineLoop.Frame(0.1f);
+        Assert.True(hud == null);
     }
 
     [Fact]
@@ -140,22 +134,22 @@ public class ViewTests
         hand.position = new Vector3(1f, 2f, 3f);
         LuaHelper.MatchPlayerEffectEnable = true;
         me.skillEffectSystem.GenerateEffects(Skill(1, 2), "dunk");
-        Frames(view, 2);
+        Frames(2);
         Assert.Null(Effect("HandFire"));
-        Frames(view, 1);
+        Frames(1);
         Assert.Equal(new Vector3(1f, 2f, 3f), Effect("HandFire").transform.position);
         hand.position = new Vector3(4f, 5f, 6f);
-        Frames(view, 1);
+        Frames(1);
         Assert.Equal(hand.position, Effect("HandFire").transform.position);
 
         me.skillEffectSystem.GenerateEffects(Skill(), "layup");
         match.mCurScene.mBasket.m_state = BasketState.BS_NO_GOAL;
-        Frames(view, 1);
+        Frames(1);
         Assert.Equal(new Vector3(0f, 3f, 8f), Effect("NetSpark").transform.position);
 
         LuaHelper.MatchPlayerEffectEnable = false;
         me.skillEffectSystem.GenerateEffects(Skill(1), "dunk");
-        Frames(view, 3);
+        Frames(3);
         Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<UEffectSelfDestroy>().Length);
 
         LuaHelper.MatchPlayerEffectEnable = true;
@@ -197,9 +191,7 @@ public class ViewTests
     [Fact]
     public void HeadBubbleStaysPutWithoutViewsThenKeepsAboveTheHead()
     {
-        CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
         MatchView view = LoadedView();
-        view.m_uiMatch = new GameObject("UIMatch").AddComponent<MatchUI>();
         GameObject bubble = new GameObject("Bubble");
         bubble.transform.parent = view.m_uiMatch.transform;
         bubble.transform.localPosition = new Vector3(7f, 7f, 7f);
@@ -235,7 +227,6 @@ public class ViewTests
     public void DebugWindowOpensInEditorWithBothButtonsAndItsButtonsHideAndFlip()
     {
         MatchView view = LoadedView();
-        GameSystem.Instance.mClient.mCurMatchView = view;
         GameObject shadow = GameObject.Find("Audiences").transform.Find("Fan/Shadow").gameObject;
         Light light = new GameObject("Sun").AddComponent<Light>();
         new GameObject("Debug").AddComponent<TestScene>();

@@ -37,6 +37,9 @@ namespace telnorix.proto.msg
         MatchBeginID = 10,
 
         [global::ProtoBuf.ProtoEnum(Name=@"PVPLoadProgressID", Value=11)]
-        PVPLoadProgressID = 11
+        PVPLoadProgressID = 11,
+
+        [global::ProtoBuf.ProtoEnum(Name=@"GameBeginRespID", Value=12)]
+        GameBeginRespID = 12
     }
 }
