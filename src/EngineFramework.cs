@@ -3,7 +3,7 @@ using UnityEngine;
 
 /// <summary>
 /// The game's boot component, the first one the host starts. It creates the game's systems and
-/// reads the tables, one file a frame; each frame it updates and late-updates the current match view.
+/// reads the tables, one file a frame, then sets quality and frame pacing; each frame it updates and late-updates the current match view.
 /// </summary>
 public class EngineFramework : MonoBehaviour
 {
@@ -44,6 +44,9 @@ public class EngineFramework : MonoBehaviour
             if (configManager.pendingFileCount == 0)
             {
                 Debug.Log("EngineFramework: every table file read");
+                GameSystem.Instance.vSyncCount = PlayerPrefs.GetInt("vSyncCount");
+                QualityManager.SetSyncInfo();
+                QualityManager.FPS();
             }
         }
         MatchView matchView = GameSystem.Instance.mClient.mCurMatchView;

@@ -8,6 +8,7 @@ public abstract class UIRect : MonoBehaviour
     /// One edge's anchor: the target it follows, the point of the target's side (0 its near edge,
     /// 1 its far edge) and an offset in pixels.
     /// </summary>
+    [System.Serializable]
     public class AnchorPoint
     {
         public Transform target;

@@ -1,6 +1,6 @@
 // Stand-in for the native bridge of the mobile build (local push, Google sign-in, store), which only exists
-// on the device. Pushes are kept as scheduled; sign-in answers "not signed in" and the store answers "not
-// paid", unless a test's own call (SetGoogleAccount) gives a signed-in account.
+// on the device. Pushes are kept as scheduled; sign-in answers "not signed in" unless a test's own call
+// (SetGoogleAccount) gives a signed-in account; the store always answers "not paid".
 using System;
 using System.Collections.Generic;
 

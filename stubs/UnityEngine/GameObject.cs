@@ -371,47 +371,60 @@ namespace UnityEngine
             typeof(Object), typeof(Component), typeof(Behaviour), typeof(MonoBehaviour)
         };
 
+        private static readonly MethodInfo s_MemberwiseClone = typeof(object).GetMethod("MemberwiseClone", BindingFlags.Instance | BindingFlags.NonPublic);
+
         /// <summary>
-        /// Fields (and arrays and lists in fields) that point into the original tree point into the copy.
+        /// Fields (and arrays, lists and serializable classes in fields) that point into the original tree
+        /// point into the copy.
         /// </summary>
-        private static void RemapFields(Component clone, Dictionary<Object, Object> copies)
+        private static void RemapFields(object clone, Dictionary<Object, Object> copies)
         {
-            for (Type type = clone.GetType(); !s_EngineBaseTypes.Contains(type); type = type.BaseType)
+            for (Type type = clone.GetType(); type != typeof(object) && !s_EngineBaseTypes.Contains(type); type = type.BaseType)
             {
                 foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    object value = field.GetValue(clone);
-                    if (value is Object obj)
-                    {
-                        if (copies.TryGetValue(obj, out Object mapped))
-                        {
-                            field.SetValue(clone, mapped);
-                        }
-                    }
-                    else if (value is Array array)
-                    {
-                        Array arrayCopy = (Array)array.Clone();
-                        for (int i = 0; i < arrayCopy.Length; i++)
-                        {
-                            if (arrayCopy.GetValue(i) is Object element && copies.TryGetValue(element, out Object mappedElement))
-                            {
-                                arrayCopy.SetValue(mappedElement, i);
-                            }
-                        }
-                        field.SetValue(clone, arrayCopy);
-                    }
-                    else if (value is System.Collections.IList list && value.GetType().IsGenericType
-                        && value.GetType().GetGenericTypeDefinition() == typeof(List<>))
-                    {
-                        System.Collections.IList listCopy = (System.Collections.IList)Activator.CreateInstance(value.GetType());
-                        foreach (object item in list)
-                        {
-                            listCopy.Add(item is Object element && copies.TryGetValue(element, out Object mappedElement) ? mappedElement : item);
-                        }
-                        field.SetValue(clone, listCopy);
-                    }
+                    field.SetValue(clone, CopyValue(field.GetValue(clone), copies));
                 }
             }
+        }
+
+        /// <summary>
+        /// The value as the copy holds it: an object of the original tree is its copy, and the copy has an
+        /// array, list or serializable class of the game's of its own, as Unity gives each copy its own.
+        /// </summary>
+        private static object CopyValue(object value, Dictionary<Object, Object> copies)
+        {
+            if (value is Object obj)
+            {
+                return copies.TryGetValue(obj, out Object mapped) ? mapped : obj;
+            }
+            if (value is Array array)
+            {
+                Array arrayCopy = (Array)array.Clone();
+                for (int i = 0; i < arrayCopy.Length; i++)
+                {
+                    arrayCopy.SetValue(CopyValue(arrayCopy.GetValue(i), copies), i);
+                }
+                return arrayCopy;
+            }
+            if (value is System.Collections.IList list && value.GetType().IsGenericType
+                && value.GetType().GetGenericTypeDefinition() == typeof(List<>))
+            {
+                System.Collections.IList listCopy = (System.Collections.IList)Activator.CreateInstance(value.GetType());
+                foreach (object item in list)
+                {
+                    listCopy.Add(CopyValue(item, copies));
+                }
+                return listCopy;
+            }
+            if (value != null && value.GetType().IsClass && value.GetType().IsSerializable && !(value is Delegate)
+                && value.GetType().Assembly == typeof(Object).Assembly)
+            {
+                object copy = s_MemberwiseClone.Invoke(value, null);
+                RemapFields(copy, copies);
+                return copy;
+            }
+            return value;
         }
 
         private void CollectTree(List<GameObject> nodes)

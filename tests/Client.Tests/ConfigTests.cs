@@ -47,7 +47,13 @@ public class ConfigTests : System.IDisposable
     [Fact]
     public void StartReadsEveryRegisteredTable()
     {
+        TestWorld.Reset();
         Application.dataPath = null;
+        Application.platform = RuntimePlatform.Android;
+        SystemInfo.systemMemorySize = 512;
+        QualitySettings.SetQualityLevel(1);
+        Application.targetFrameRate = -1;
+        PlayerPrefs.SetInt("vSyncCount", 1);
         new GameObject("EngineFramework").AddComponent<EngineFramework>();
         for (int frame = 0; frame < 200 && Singleton<ConfigManager>.Instance.pendingFileCount > 0; frame++)
         {
@@ -56,6 +62,8 @@ public class ConfigTests : System.IDisposable
         Assert.Equal(0, Singleton<ConfigManager>.Instance.pendingFileCount);
         Assert.Same(Singleton<ConfigManager>.Instance.GetConfig<TipsConfig>(), GameSystem.Instance.tipsConfig);
         Assert.DoesNotContain("not found", log.ToString());
+        Assert.Equal((0, 60), (QualitySettings.GetQualityLevel(), Application.targetFrameRate));
+        Application.platform = RuntimePlatform.WindowsEditor;
     }
 
     [Fact]

@@ -159,6 +159,8 @@ public class MatchTests
         Transform second = pane.GetChild(pane.childCount - 1);
         Assert.Equal("2", second.Find("Round/Num").GetComponent<UILabel>().text);
         Assert.Equal("No fouling out.", second.Find("Label").GetComponent<UILabel>().text);
+        Assert.Null(pane.Find("1").GetComponent<UIWidget>().topAnchor.target);
+        Assert.Same(pane.Find("1"), second.GetComponent<UIWidget>().topAnchor.target);
         Assert.Equal("Practice", pane.Find("Title").GetComponent<UILabel>().text);
         rule.transform.Find("Window/DontPrompt").GetComponent<UIToggle>().value = true;
         UICamera.Notify(rule.transform.Find("Window/OK").gameObject, "OnClick", null);

@@ -157,8 +157,6 @@ public class NetworkTests
     {
         new LuaScriptMgr();
         CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
-        USSDKParams.AdmobIDAndroid = "app";
-        USSDKParams.AdmobUnitAndroid = "unit";
         ModAdsManager ads = ModAdsManager.Instance;
         int refreshed = 0;
         ads.OnRefresh = () => refreshed++;
