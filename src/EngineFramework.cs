@@ -3,7 +3,8 @@ using UnityEngine;
 
 /// <summary>
 /// The game's boot component, the first one the host starts. It creates the game's systems and
-/// reads the tables, one file a frame, then sets quality and frame pacing; each frame it updates and late-updates the current match view.
+/// reads the tables, one file a frame, then sets quality and frame pacing. Each frame it updates and
+/// late-updates the current match view.
 /// </summary>
 public class EngineFramework : MonoBehaviour
 {
