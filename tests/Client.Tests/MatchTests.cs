@@ -75,6 +75,7 @@ public class MatchTests
         Assert.Equal("Pass before you shoot.", screen.transform.Find("Window/Middle/NarrowBase/Tip").GetComponent<UILabel>().text);
         Assert.Equal("Court", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
         Assert.Equal("100%", me.transform.Find("Loading").GetComponent<UILabel>().text);
+        Assert.Equal(Client.State.gaming, GameSystem.Instance.mClient.curClientState);
         Assert.NotNull(server.Last<MatchBegin>());
         MatchView view = GameSystem.Instance.mClient.mCurMatchView;
         Assert.NotNull(view.GetPlayerView(2).gameObject);
