@@ -138,6 +138,7 @@ namespace ClientGame
                 {
                     if (Time.time - CoolDown_ > 1.0f)
                     {
+                        m_IsShowUI = !m_IsShowUI;
                         CoolDown_ = Time.time;
                     }
                 }

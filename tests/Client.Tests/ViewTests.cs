@@ -241,5 +241,13 @@ public class ViewTests
         Assert.Null(GameObject.Find("Audiences"));
         Assert.False(shadow.activeSelf || view.GetPlayerView(0).gameObject.activeSelf || light.enabled);
         Assert.Equal(LightShadows.Hard, light.shadows);
+
+        // On a device, three fingers close it.
+        Application.platform = RuntimePlatform.Android;
+        Input.activeTouches.AddRange(new Touch[3]);
+        EngineLoop.Frame(1.5f);
+        Input.activeTouches.Clear();
+        Application.platform = RuntimePlatform.WindowsEditor;
+        Assert.Empty(GUILayout.drawn);
     }
 }
