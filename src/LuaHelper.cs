@@ -1005,7 +1005,8 @@ public static class LuaHelper{
             callBack.Call((int)olds, (int)news);
         };
 
-        return GameSystemSateManager.OnGameSystemSateChange += action;
+        GameSystemSateManager.OnGameSystemSateChange += action;
+        return action;
     }
 
     public static void UnRegistOnGameSystemSateChange(Action<GameSystemSateManager.GameSystemSate, GameSystemSateManager.GameSystemSate> callBack)
@@ -2532,7 +2533,7 @@ public static class LuaHelper{
             LuaTable temp2 = LuaTool.CreateLuaTable();
             for(int i = 0; i < data.parm.Count; i++)
             {
-                temp2[i] = data.parm[i];
+                temp2[i + 1] = data.parm[i];
             }
             temp["quality"] = data.quality;
             temp["specFunction"] = data.specFunction;

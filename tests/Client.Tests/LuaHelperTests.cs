@@ -63,15 +63,17 @@ public class LuaHelperTests
     [Fact]
     public void ConfigAccessorsGiveTablesOfLoadedRowsAndLogUnknownOnes()
     {
-        LuaScriptMgr lua = Fresh("TitleItem", "switch\tid\tname\r\n\t7\tAce", "RoleBase", "switch\tid\tattrs\r\n\t3\t1:10");
+        LuaScriptMgr lua = Fresh("TitleItem", "switch\tid\tname\r\n\t7\tAce", "RoleBase", "switch\tid\tattrs\r\n\t3\t1:10",
+            "BattlePassFunctionAwards", "switch\tfunctionId\tparm\r\n\t4\ta&b");
         object[] results = null;
         string log = TestWorld.Log(() => results = lua.DoString(@"
             local attrs = LuaHelper.ParseAttrTable('1:10&2:20')
             local role = LuaHelper.GetConfigDataLuaTable('BaseDataConfig', 'GetConfigData', { id = 3 })
+            local award = LuaHelper.GetBatterPassLevelAwardDateByID(4)
             return attrs[1], attrs[2], LuaHelper.GetTitleById(7).name, LuaHelper.GetTitleById(8), role.attrs[1],
-                LuaHelper.GetConfigDataLuaTable('MainPlayer', 'GetRoleInfo', {})"));
+                LuaHelper.GetConfigDataLuaTable('MainPlayer', 'GetRoleInfo', {}), #award.parm, award.parm[1]"));
 
-        Assert.Equal(new object[] { 10.0, 20.0, "Ace", null, 10.0, null }, results);
+        Assert.Equal(new object[] { 10.0, 20.0, "Ace", null, 10.0, null, 2.0, "a" }, results);
         Assert.Contains("not find title of id:8", log);
         Assert.Contains("类型MainPlayer不属于配置类型！", log);
     }
@@ -92,11 +94,18 @@ public class LuaHelperTests
             LuaHelper.SetMyChildrenTaskByTaskId('c1', 3)
             LuaHelper.SetFirstPurcher(1)
             LuaHelper.SetTargetFrameRate(1)
+            LuaHelper.GameState = 0
+            local changes = 0
+            local kept = LuaHelper.RegistOnGameSystemSateChange(function() changes = changes + 1 end)
+            LuaHelper.UnRegistOnGameSystemSateChange(LuaHelper.RegistOnGameSystemSateChange(function() changes = changes + 10 end))
+            LuaHelper.GameState = 1
+            LuaHelper.UnRegistOnGameSystemSateChange(kept)
+            LuaHelper.GameState = 0
             local limits = LuaHelper.GetRechargeLimitTableByType(2)
             return #limits, limits[1].recharged, LuaHelper.GetLimitBoxInfo(9).next_open_time, LuaHelper.GetLimitBoxInfo(4).goods_id,
-                LuaHelper.GetMyChildrenTaskTable().c1[1], LuaHelper.GetHaulbackCur(), LuaHelper.isFirstPurcher()"));
+                LuaHelper.GetMyChildrenTaskTable().c1[1], LuaHelper.GetHaulbackCur(), LuaHelper.isFirstPurcher(), changes"));
 
-        Assert.Equal(new object[] { 1.0, true, 200.0, 0.0, 3.0, 1.0, false }, results);
+        Assert.Equal(new object[] { 1.0, true, 200.0, 0.0, 3.0, 1.0, false, 1.0 }, results);
         Assert.Contains("同步没有成功！！expire", log);
         Assert.Single(player.boxInfo);
         Assert.Equal((1, 1), (PlayerPrefs.GetInt("vSyncCount"), GameSystem.Instance.vSyncCount));
