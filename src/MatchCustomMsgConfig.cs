@@ -44,7 +44,7 @@ public class MatchCustomMsgConfig : ConfigBase
             var msg = new MatchCustomMsg();
             var parents = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
 			var flag = true;
-            for (int k = 0, cnt = parents.Length;k < cnt; ++k) 
+            for (int k = 0, cnt = Math.Min(parents.Length, titles.Length);k < cnt; ++k) 
             {
 				// A row flagged by Utils.IsCommented is dropped whole, even if earlier cells were
 				// already parsed.

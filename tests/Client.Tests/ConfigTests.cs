@@ -146,7 +146,7 @@ public class ConfigTests : System.IDisposable
     public void MatchQuickMessagesParseConditionsAndSkipCommentedRows()
     {
         MatchCustomMsgConfig config = Load<MatchCustomMsgConfig>("MatchCustomMsg",
-            Table("switch ID MenuType CD Conditions Desc RecvType", "_ 3 1 5 3&x&5 Hi 2", "# 4 1 5 1 No 1"));
+            Table("switch ID MenuType CD Conditions Desc RecvType", "_ 3 1 5 3&x&5 Hi 2\t", "# 4 1 5 1 No 1"));
         MatchCustomMsg message = Assert.Single(config.matchMsgs);
         Assert.Equal(new List<uint> { 3, 5 }, message.conds);
         Assert.Equal((MatchMsgRecvType)2, message.recvType);
