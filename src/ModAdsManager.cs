@@ -140,6 +140,8 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
     public void WatchAds(uint vtype = 0)
     {
         Debug.Log("观看视频 .. " + vtype);
+        if (mRads == null)
+            return;
         Debug.Log("isloaded .. " + mRads.IsLoaded());
         // A call with 0 keeps any type already pending instead of clearing it.
         if (vtype != 0)
