@@ -76,7 +76,7 @@ public class TrackPlayer2
 
         poses.Sort((UResultPose pos1, UResultPose pos2)=>
         {
-            return pos1.idx <= pos2.idx ? -1 : 1;
+            return pos1.idx < pos2.idx ? -1 : (pos1.idx > pos2.idx ? 1 : 0);
         });
         if (type == GoalTrackType.ShooterShow)
         {
