@@ -446,6 +446,8 @@ public class UIMatchLoading : MonoBehaviour
 
         m_bSimpleLoading = bSimple;
 
+        // matchView is read again here, since it may have been set after Awake.
+        matchView = GameSystem.Instance.mClient.mCurMatchView;
         // The team containing the main account always goes in homePlayers (the left, "my" side),
         // whether or not it is the home team.
         Team team = match.m_homeTeam.InTeam(matchView.mainAccID) ? match.m_homeTeam : match.m_awayTeam; // 如果主世界id是主队id就返回主队否则返回客队
@@ -575,8 +577,6 @@ public class UIMatchLoading : MonoBehaviour
             RefreshScore();
         }
 
-        // matchView is read again here, since it may have been set after Awake.
-        matchView = GameSystem.Instance.mClient.mCurMatchView;
         matchView.enabled = true;
 
         // 往队列添加三个LoadingCommand

@@ -47,8 +47,9 @@ public class MatchTests
             match.playerMgr.GetPlayerByIndex(i).index = i;
         }
         GameSystem.Instance.mClient.mCurMatch = match;
-        GameSystem.Instance.mClient.mCurMatchView = new MatchView(match, "me");
         UIMatchLoading screen = UIManager.Instance.CreateUI("Prefab/GUI/UIMatchLoading").GetComponent<UIMatchLoading>();
+        // The view is set after the screen's Awake: Refresh reads it.
+        GameSystem.Instance.mClient.mCurMatchView = new MatchView(match, "me");
         screen.Refresh(false);
         return screen;
     }
