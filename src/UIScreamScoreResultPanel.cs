@@ -358,8 +358,8 @@ public class UIScreamScoreResultPanel : MonoBehaviour
             AudioManager.Instance.PlaySound(starAuidoClip);
         }
 
-        // The target is converted into the effect's own local space before tweening its position.
-        TweenPosition.Begin(_starMoveEffect.gameObject, 0.5f, _starMoveEffect.transform.InverseTransformPoint(moveTargetPostion));
+        // The target is converted into the effect's parent space before tweening its position.
+        TweenPosition.Begin(_starMoveEffect.gameObject, 0.5f, _starMoveEffect.transform.parent.InverseTransformPoint(moveTargetPostion));
         yield return new WaitForSeconds(0.5f);
         _starMoveEffect.Stop();
     }
