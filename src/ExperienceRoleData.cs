@@ -69,9 +69,7 @@ public class ExperienceRoleConfig : ConfigBase
             string[] vals = strs[i].Split(seps, StringSplitOptions.None);
             ExperienceRoleData info = new ExperienceRoleData();
             bool addToList = true;
-            // A row must not have more fields than the header, or head[j] throws
-            // IndexOutOfRangeException.
-            for (int j = 0, lj = vals.Length; j < lj; j++)
+            for (int j = 0, lj = Math.Min(vals.Length, head.Length); j < lj; j++)
             {
                 uint v_uint = 0;
                 string key = head[j];

@@ -87,7 +87,7 @@ public class ConfigTests : System.IDisposable
     public void TrialCardsLoadAndADuplicateIdStopsTheTable()
     {
         string header = "switch experienceCardID experienceCardName roleID daysCount moneyType moneyCount";
-        ExperienceRoleConfig config = Load<ExperienceRoleConfig>("FreeLimit", Table(header, "_ 5 Card 12 7 1 300", "# 6 Old 12 7 1 300"));
+        ExperienceRoleConfig config = Load<ExperienceRoleConfig>("FreeLimit", Table(header, "_ 5 Card 12 7 1 300\t", "# 6 Old 12 7 1 300"));
         Assert.Equal(12u, config.GetConfig(5).role_id);
         Assert.Null(config.GetConfig(6));
         Load<ExperienceRoleConfig>("FreeLimit", Table(header));
