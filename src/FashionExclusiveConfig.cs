@@ -49,9 +49,7 @@ public class FashionExclusiveConfig : ConfigBase
             FashionExclusive info = new FashionExclusive();
             string[] vals = strs[i].Split(seps, StringSplitOptions.None);
             bool isCommented = false;
-            // A row must not have more fields than the header, or head[j] throws
-            // IndexOutOfRangeException.
-            for (int j = 0, lj = vals.Length; j < lj; j++)
+            for (int j = 0, lj = Math.Min(vals.Length, head.Length); j < lj; j++)
             {
                 string val = vals[j];
                 string key = head[j];

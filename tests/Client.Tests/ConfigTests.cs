@@ -113,7 +113,7 @@ public class ConfigTests : System.IDisposable
     public void ExclusiveCostumesAreIndexedByFashionAndRole()
     {
         FashionExclusiveConfig config = Load<FashionExclusiveConfig>("FashionExclusive",
-            Table("switch fashion_id role_id display_action goal_action match_msg_id", "_ 30 12 run&e1&e2:bad a:b 1&2", "_ 31 12 _ _ 3"));
+            Table("switch fashion_id role_id display_action goal_action match_msg_id", "_ 30 12 run&e1&e2:bad a:b 1&2", "_ 31 12 _ _ 3\t"));
         FashionExclusive costume = config.GetFashionExclusiveCfg(30);
         Assert.Equal("run", costume.displayAnimation[0].Key);
         Assert.Equal(new List<string> { "e1", "e2" }, costume.displayAnimation[0].Value);
