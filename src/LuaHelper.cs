@@ -128,8 +128,7 @@ public static class LuaHelper{
         uint index = 1;
         foreach (RechargeActivity ra in Singleton<MainPlayer>.Instance.RechargeLimitedList)
         {
-            LuaTable child = LuaTool.CreateLuaTable();
-            child = LuaTool.ObjectToLuaTable(ra);
+            LuaTable child = LuaTool.ObjectToLuaTable(ra);
             table[index] = child;
             index++;
         }
@@ -144,8 +143,7 @@ public static class LuaHelper{
         {
             if (ra.type == type)
             {
-                LuaTable child = LuaTool.CreateLuaTable();
-                child = LuaTool.ObjectToLuaTable(ra);
+                LuaTable child = LuaTool.ObjectToLuaTable(ra);
                 table[index] = child;
                 index++;
             }
@@ -191,8 +189,8 @@ public static class LuaHelper{
             return null;
         }
 
-        Action adaor = ()=>{func.Call();};
-        return adaor;
+        Action action = ()=>{func.Call();};
+        return action;
     }
 
     public static EventDelegate GetEventDelegate(LuaFunction func)
@@ -646,8 +644,7 @@ public static class LuaHelper{
     public static LuaTable GetRoleShopData(uint role_id)
     {
         RoleShopData data = GameSystem.Instance.RoleShopConfig.GetConfig(role_id);
-        LuaTable temp = LuaTool.CreateLuaTable();
-        temp = LuaTool.GetLuaTable(data);
+        LuaTable temp = LuaTool.GetLuaTable(data);
         return temp;
     }
 
@@ -1253,7 +1250,7 @@ public static class LuaHelper{
             string[] sub = temp[i].Split(':');
             attrs.Add(uint.Parse(sub[0]), uint.Parse(sub[1]));
         }
-        return LuaTool.toLuaTable((IDictionary)attrs);
+        return LuaTool.toLuaTable(attrs);
     }
 
 	public static AttrData GetRoleAttrs(RoleInfo roleInfo, BadgeBook book = null, uint type = 0)
@@ -1575,8 +1572,7 @@ public static class LuaHelper{
         GradeCupGrade info = GameSystem.Instance.gradeCupConfig.GetGradeCupGrade(id);
         LuaTable temp = LuaTool.GetLuaTable<GradeCupGrade>(info);
         if(info != null && info.fit_grade != null){
-            LuaTable fit_grade = LuaTool.CreateLuaTable();
-            fit_grade = LuaTool.toLuaTable(info.fit_grade);
+            LuaTable fit_grade = LuaTool.toLuaTable(info.fit_grade);
             temp["fit_grade"] = fit_grade;
         }
         return temp;
@@ -1997,7 +1993,7 @@ public static class LuaHelper{
 
     public static LuaTable GetVoteLottery(uint id)
     {
-        VoteActivityLottery data = GameSystem.Instance.voteActivityConfig.GetVoteLottery((uint)id);
+        VoteActivityLottery data = GameSystem.Instance.voteActivityConfig.GetVoteLottery(id);
         if(data != null)
         {
             LuaTable temp = LuaTool.CreateLuaTable();
