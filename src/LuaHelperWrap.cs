@@ -412,8 +412,8 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		// Lua numbers are doubles; the cast truncates, so 3.7 becomes 3.
-		uint moneyType = (uint)LuaScriptMgr.GetNumber(L, 1);
-		LuaHelper.PayLimit(moneyType);
+		uint id = (uint)LuaScriptMgr.GetNumber(L, 1);
+		LuaHelper.PayLimit(id);
 		return 0;
 	}
 
@@ -431,8 +431,8 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
 		// Truncated to an unsigned integer, as in PayLimit.
-		uint limitTable = (uint)LuaScriptMgr.GetNumber(L, 1);
-		LuaTable o = LuaHelper.GetRechargeLimitTableByType(limitTable);
+		uint type = (uint)LuaScriptMgr.GetNumber(L, 1);
+		LuaTable o = LuaHelper.GetRechargeLimitTableByType(type);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -441,10 +441,10 @@ public class LuaHelperWrap
 	static int UpdateRechargeLimitData(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 2);
-		int moneyType = (int)LuaScriptMgr.GetNumber(L, 1);
-		// The count is truncated to an unsigned integer, so 5.9 becomes 5.
-		uint num = (uint)LuaScriptMgr.GetNumber(L, 2);
-		LuaHelper.UpdateRechargeLimitData(moneyType, num);
+		int idx = (int)LuaScriptMgr.GetNumber(L, 1);
+		// The id is truncated to an unsigned integer, so 5.9 becomes 5.
+		uint id = (uint)LuaScriptMgr.GetNumber(L, 2);
+		LuaHelper.UpdateRechargeLimitData(idx, id);
 		return 0;
 	}
 
@@ -453,9 +453,9 @@ public class LuaHelperWrap
 	{
 		LuaScriptMgr.CheckArgsCount(L, 2);
 		int i = (int)LuaScriptMgr.GetNumber(L, 1);
-		// The time is truncated to an unsigned integer before it is stored.
-		uint time = (uint)LuaScriptMgr.GetNumber(L, 2);
-		LuaHelper.UpdateRechargeTime(i, time);
+		// The id is truncated to an unsigned integer before it is compared.
+		uint id = (uint)LuaScriptMgr.GetNumber(L, 2);
+		LuaHelper.UpdateRechargeTime(i, id);
 		return 0;
 	}
 
@@ -788,9 +788,9 @@ public class LuaHelperWrap
 	static int SetRoleGradeTags(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 2);
-		uint matchType = (uint)LuaScriptMgr.GetNumber(L, 1);
+		uint roleId = (uint)LuaScriptMgr.GetNumber(L, 1);
 		LuaTable gradeTags = LuaScriptMgr.GetLuaTable(L, 2);
-		LuaHelper.SetRoleGradeTags(matchType, gradeTags);
+		LuaHelper.SetRoleGradeTags(roleId, gradeTags);
 		return 0;
 	}
 
@@ -982,8 +982,8 @@ public class LuaHelperWrap
 	static int GetFirstBoxWin(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
-		uint ignoreLotteryId = (uint)LuaScriptMgr.GetNumber(L, 1);
-		LuaTable o = LuaHelper.GetFirstBoxWin(ignoreLotteryId);
+		uint winCount = (uint)LuaScriptMgr.GetNumber(L, 1);
+		LuaTable o = LuaHelper.GetFirstBoxWin(winCount);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1157,10 +1157,10 @@ public class LuaHelperWrap
 	static int Init(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 2);
-		string init_data_path = LuaScriptMgr.GetLuaString(L, 1);
+		string openId = LuaScriptMgr.GetLuaString(L, 1);
 		// Both arguments are required; the second is read as a bool.
-		bool is_th_mode = LuaScriptMgr.GetBoolean(L, 2);
-		LuaHelper.Init(init_data_path, is_th_mode);
+		bool enableLog = LuaScriptMgr.GetBoolean(L, 2);
+		LuaHelper.Init(openId, enableLog);
 		return 0;
 	}
 
@@ -1177,13 +1177,13 @@ public class LuaHelperWrap
 	static int GetVoiceRoomId(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 4);
-		string platId = LuaScriptMgr.GetLuaString(L, 1);
-		bool isPublic = LuaScriptMgr.GetBoolean(L, 2);
+		string baseRoomId = LuaScriptMgr.GetLuaString(L, 1);
+		bool isHome = LuaScriptMgr.GetBoolean(L, 2);
 		// Both enum arguments must arrive as enum objects, unboxed through int, as in
 		// GetRoleDataByLeagueType.
 		LeagueType type = (LeagueType)(int)LuaScriptMgr.GetNetObject(L, 3, typeof(LeagueType));
 		MatchType matchTypeV = (MatchType)(int)LuaScriptMgr.GetNetObject(L, 4, typeof(MatchType));
-		string ret = LuaHelper.GetVoiceRoomId(platId, isPublic, type, matchTypeV);
+		string ret = LuaHelper.GetVoiceRoomId(baseRoomId, isHome, type, matchTypeV);
 		LuaScriptMgr.Push(L, ret);
 		return 1;
 	}
@@ -1461,12 +1461,12 @@ public class LuaHelperWrap
 	static int SetLimitBoxInfo(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 3);
-		int lotteryId = (int)LuaScriptMgr.GetNumber(L, 1);
-		uint passTime = (uint)LuaScriptMgr.GetNumber(L, 2);
-		// All three arguments are required; the lottery id is signed while time and type are
+		int id = (int)LuaScriptMgr.GetNumber(L, 1);
+		uint time = (uint)LuaScriptMgr.GetNumber(L, 2);
+		// All three arguments are required; the id is signed while time and count are
 		// unsigned.
-		uint type = (uint)LuaScriptMgr.GetNumber(L, 3);
-		LuaHelper.SetLimitBoxInfo(lotteryId, passTime, type);
+		uint count = (uint)LuaScriptMgr.GetNumber(L, 3);
+		LuaHelper.SetLimitBoxInfo(id, time, count);
 		return 0;
 	}
 
@@ -1485,8 +1485,8 @@ public class LuaHelperWrap
 	static int ParseAttrTable(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
-		string attrJson = LuaScriptMgr.GetLuaString(L, 1);
-		LuaTable o = LuaHelper.ParseAttrTable(attrJson);
+		string text = LuaScriptMgr.GetLuaString(L, 1);
+		LuaTable o = LuaHelper.ParseAttrTable(text);
 		LuaScriptMgr.Push(L, o);
 		return 1;
 	}
@@ -1497,8 +1497,8 @@ public class LuaHelperWrap
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		RoleInfo roleInfo = (RoleInfo)LuaScriptMgr.GetNetObject(L, 1, typeof(RoleInfo));
 		BadgeBook book = (BadgeBook)LuaScriptMgr.GetNetObject(L, 2, typeof(BadgeBook));
-		uint skillStarLvl = (uint)LuaScriptMgr.GetNumber(L, 3);
-		AttrData result = LuaHelper.GetRoleAttrs(roleInfo, book, skillStarLvl);
+		uint type = (uint)LuaScriptMgr.GetNumber(L, 3);
+		AttrData result = LuaHelper.GetRoleAttrs(roleInfo, book, type);
 		// AttrData is pushed as a .NET object, not converted to a Lua table.
 		LuaScriptMgr.PushObject(L, result);
 		return 1;
@@ -1510,8 +1510,8 @@ public class LuaHelperWrap
 		LuaScriptMgr.CheckArgsCount(L, 3);
 		RoleInfo roleInfo = (RoleInfo)LuaScriptMgr.GetNetObject(L, 1, typeof(RoleInfo));
 		BadgeBook book = (BadgeBook)LuaScriptMgr.GetNetObject(L, 2, typeof(BadgeBook));
-		uint skillStarLvl = (uint)LuaScriptMgr.GetNumber(L, 3);
-		Dictionary<uint, uint> result = LuaHelper.GetHedgingsLevel(roleInfo, book, skillStarLvl);
+		uint type = (uint)LuaScriptMgr.GetNumber(L, 3);
+		Dictionary<uint, uint> result = LuaHelper.GetHedgingsLevel(roleInfo, book, type);
 		// The dictionary is pushed as a .NET object, so Lua reads it through the object, not as a
 		// Lua table.
 		LuaScriptMgr.PushObject(L, result);
@@ -1971,8 +1971,8 @@ public class LuaHelperWrap
 	static int SetDanmakuEnabled(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
-		bool ret = LuaScriptMgr.GetBoolean(L, 1);
-		LuaHelper.SetDanmakuEnabled(ret);
+		bool flag = LuaScriptMgr.GetBoolean(L, 1);
+		LuaHelper.SetDanmakuEnabled(flag);
 		return 0;
 	}
 
@@ -2462,8 +2462,8 @@ public class LuaHelperWrap
 	static int GetDrawConsumeByID(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
-		uint price = (uint)LuaScriptMgr.GetNumber(L, 1);
-		LuaTable ret = LuaHelper.GetDrawConsumeByID(price);
+		uint poolId = (uint)LuaScriptMgr.GetNumber(L, 1);
+		LuaTable ret = LuaHelper.GetDrawConsumeByID(poolId);
 		LuaScriptMgr.Push(L, ret);
 		return 1;
 	}
@@ -2531,8 +2531,8 @@ public class LuaHelperWrap
 	static int GetDirectPurchaseInfoByID(IntPtr L)
 	{
 		LuaScriptMgr.CheckArgsCount(L, 1);
-		uint Price = (uint)LuaScriptMgr.GetNumber(L, 1);
-		LuaTable ret = LuaHelper.GetDirectPurchaseInfoByID(Price);
+		uint id = (uint)LuaScriptMgr.GetNumber(L, 1);
+		LuaTable ret = LuaHelper.GetDirectPurchaseInfoByID(id);
 		LuaScriptMgr.Push(L, ret);
 		return 1;
 	}
