@@ -79,7 +79,6 @@ public sealed class ResourceLoadManager : Singleton<ResourceLoadManager>
     /// <returns></returns>
     public Texture LoadTextureDefault(string vName)
     {
-        Texture vRetObj = null;
         try
         {
             // Any exception from the loader is logged and null is returned.
@@ -89,7 +88,7 @@ public sealed class ResourceLoadManager : Singleton<ResourceLoadManager>
         {
             UnityEngine.Debug.LogException(ex);
         }
-        return vRetObj;
+        return null;
     }
     [NoToLua]
     public void LoadTextureByWWW(string path, MonoBehaviour component, Action<Texture> onFinish)
@@ -102,8 +101,7 @@ public sealed class ResourceLoadManager : Singleton<ResourceLoadManager>
     [NoToLua]
     public GameObject LoadPrefab(string vName, bool save, ResourceTag tag)
     {
-        GameObject vRetObj = null;
-        vRetObj = Loader.Singleton<CLoaderHelper>.Instance.LoadAsset<GameObject>(vName, tag);
+        GameObject vRetObj = Loader.Singleton<CLoaderHelper>.Instance.LoadAsset<GameObject>(vName, tag);
         return vRetObj;
     }
 

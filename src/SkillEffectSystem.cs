@@ -239,12 +239,12 @@ public class SkillEffectSystem
         }
         
         // A buff already present is not added again until ClearBuffEffects removes it.
-        if (m_buffEffects.ContainsKey((uint)buff.m_name))
+        if (m_buffEffects.ContainsKey(buff.m_name))
         {
             return;
         }
 
-        uint talent_id = (uint) buff.m_name;
+        uint talent_id = buff.m_name;
         TalentConfig tc = Singleton<ConfigManager>.Instance.GetConfig<TalentConfig>();
         TalentItem ti = tc.GetConfigData(talent_id);
         if (ti == null)
@@ -273,7 +273,7 @@ public class SkillEffectSystem
         
         // An entry is stored even when no effect id was found, which also blocks lookups for this
         // buff until it is cleared.
-        m_buffEffects.Add((uint)buff.m_name, effects);
+        m_buffEffects.Add(buff.m_name, effects);
     }
     
     public void ClearEffects(bool clearAll = false)
@@ -306,7 +306,7 @@ public class SkillEffectSystem
     public void ClearBuffEffects(SkillBuff buff)
     {
         List<SkillEffect> ses = null;
-        if (m_buffEffects.TryGetValue((uint)buff.m_name, out ses))
+        if (m_buffEffects.TryGetValue(buff.m_name, out ses))
         {
             for (int i = 0; i < ses.Count; ++i)
             {
@@ -325,7 +325,7 @@ public class SkillEffectSystem
                 se = null;
             }
             
-            m_buffEffects.Remove((uint)buff.m_name);
+            m_buffEffects.Remove(buff.m_name);
         }
     }
 }

@@ -132,7 +132,7 @@ public class StatisticsView:ViewBase, PlayerActionEventHandler.IListener, UBaske
 
 		if ( achieve >= 2 && achieve <= 4 )
 		{
-			return (AchieveMent)((int)achieve);
+			return (AchieveMent)achieve;
 		}
 		else
 		{

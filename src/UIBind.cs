@@ -139,18 +139,16 @@ public class UIBind : MonoBehaviour
     }
     public void GoogleGetInfoCallback(string info)
     {
-        string openid = string.Empty;
-        string bind_id = string.Empty;
         // The info string is split on '*'. Index 2 is used as the bind id, so fewer than three
         // fields throws IndexOutOfRangeException.
         string[] infos = info.Split('*');
         Debug.Log("infos count:" + infos.Length);
 
         Debug.Log("login info:" + info);
-        openid = infos[0];
+        string openid = infos[0];
         Debug.Log("name:" + openid);
 
-        bind_id = infos[2];
+        string bind_id = infos[2];
         Debug.Log("user_id:" + bind_id);
 
         // The openid parsed above is only logged. The request sends the LoginManager open id.
