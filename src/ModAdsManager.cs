@@ -10,7 +10,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
 
     public Action OnRefresh;
 
-    private uint vedioType = 0;
+    private uint vedioType = VedioNoneType;
     private bool canReward = false;
 
     bool hideWaitUi = false;
@@ -50,13 +50,12 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
     public void AdMobInit()
     {
         Debug.Log("AdMobInit");
-        string adUnitId = string.Empty;
-        adUnitId = USSDKParams.AdmobIDAndroid;
-        Debug.Log("admob id:" + adUnitId);
+        string appId = USSDKParams.AdmobIDAndroid;
+        Debug.Log("admob id:" + appId);
         // With no app id the ad object is never set up and no handlers are attached.
-        if (string.IsNullOrEmpty(adUnitId))
+        if (string.IsNullOrEmpty(appId))
             return;
-        MobileAds.Initialize(adUnitId);
+        MobileAds.Initialize(appId);
         mRads = RewardBasedVideoAd.Instance;
         mRads.OnAdLoaded += OnAdLoaded;
         mRads.OnAdFailedToLoad += OnAdFailedToLoad;
@@ -86,7 +85,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
         else 
         {
             hideWaitUi = true;
-            vedioType = 0;
+            vedioType = VedioNoneType;
         }
 
         // Reloads after every close so the next WatchAds can show at once.
@@ -144,7 +143,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
             return;
         Debug.Log("isloaded .. " + mRads.IsLoaded());
         // A call with 0 keeps any type already pending instead of clearing it.
-        if (vtype != 0)
+        if (vtype != VedioNoneType)
             vedioType = vtype;
         if (mRads.IsLoaded())
         {
@@ -160,8 +159,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
     public void LoadRBvideo()
     {
         Debug.Log("LoadRBvideo");
-        string adUnitId = string.Empty;
-        adUnitId = USSDKParams.AdmobUnitAndroid;
+        string adUnitId = USSDKParams.AdmobUnitAndroid;
         Debug.Log("unit_id:" + adUnitId);
         if (string.IsNullOrEmpty(adUnitId))
         {
@@ -171,12 +169,10 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
             
 
         Debug.Log("add test device id");
-        AdRequest request = null;
-        string deviceId = string.Empty;
-        deviceId = USSDKParams.AdmobTestDeviceAndroid;
+        string deviceId = USSDKParams.AdmobTestDeviceAndroid;
         Debug.Log("admob device android:" + deviceId);
         // Every request is built with the configured test device added.
-        request = new AdRequest.Builder().AddTestDevice(deviceId).Build();
+        AdRequest request = new AdRequest.Builder().AddTestDevice(deviceId).Build();
         mRads.LoadAd(request, adUnitId);
     }
 
@@ -189,7 +185,7 @@ public class ModAdsManager : MonoSingleton<ModAdsManager>
         // The type is copied into the message and then cleared, so the reload started in
         // OnAdClosed does not auto-show another ad.
         msg.type = vedioType;
-        vedioType = 0;
+        vedioType = VedioNoneType;
         // The handler is registered for each request and removed when the response arrives, so it
         // handles one reply.
         GameSystem.Instance.mNetworkManager.m_platMsgHandler.RegisterHandler(telnorix.proto.msg.MsgID.AlreadyWatchVideoRespID, ResponseRewardHandle);
