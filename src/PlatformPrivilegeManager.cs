@@ -25,9 +25,9 @@ public static class PlatformPrivilegeManager
     public static bool VipPrivilegeFlag = false;
     public static bool DataMoreFlag = false;
 
-    private static uint platform = 0;
-    private static uint vipPrivilege = 0;
-    private static uint loginPrivilege = 0;
+    private static uint platform = NONE_PLATFORM;
+    private static uint vipPrivilege = NONE_PRIVILEGE;
+    private static uint loginPrivilege = NONE_PRIVILEGE;
 
     public static bool DataMore = false;
 
@@ -72,7 +72,7 @@ public static class PlatformPrivilegeManager
                !PlatformFlag)
             {
                 Debug.LogWarning(Platform + " => Error Privilege Value : " + platform + " ==> Defaut : NONE_PRIVILEGE");
-                LoginPrivilege = 0;
+                LoginPrivilege = NONE_PRIVILEGE;
             }
         }
     }
@@ -85,10 +85,10 @@ public static class PlatformPrivilegeManager
 
         set
         {
-            if (!PlatformFlag || Platform != QQ_PLATFORM || (value != 0 && (value < QQ_VIP_PRIVILEGE || value > QQ_SUPER_PRIVILEGE)))
+            if (!PlatformFlag || Platform != QQ_PLATFORM || (value != NONE_PRIVILEGE && (value < QQ_VIP_PRIVILEGE || value > QQ_SUPER_PRIVILEGE)))
             {
                 Debug.LogWarning(Platform + " => Error Privilege Value : " + value + " ==> Defaut : NONE_PRIVILEGE");
-                value = 0;
+                value = NONE_PRIVILEGE;
             }
 
             vipPrivilege = value;
@@ -107,12 +107,12 @@ public static class PlatformPrivilegeManager
             if(value < NONE_PRIVILEGE || value > QQ_PRIVILEGE || !PlatformFlag)
             {
                 Debug.LogWarning(Platform + " => Error Privilege Value : " + value + " ==> Defaut : NONE_PRIVILEGE");
-                value = 0;
+                value = NONE_PRIVILEGE;
             }else
             {
                 if ((Platform != QQ_PLATFORM && value == QQ_PRIVILEGE) || (Platform != WX_PLATFORM && value == WX_PRIVILEGE))
                 {
-                    value = 0;
+                    value = NONE_PRIVILEGE;
                 }
             }
 
@@ -212,13 +212,13 @@ public static class PlatformPrivilegeManager
         {
             List<uint> privileges = Singleton<MainPlayer>.Instance.PlatformPrivilege.privileges;
             bool freshFlag = false;
-            int has = privileges.IndexOf(privilege);
-            if(disable && has >= 0)
+            int index = privileges.IndexOf(privilege);
+            if(disable && index >= 0)
             {
                 Debug.Log("FreshPrivilege : Remove Privilege =>" + privilege);
                 freshFlag = true;
-                privileges.RemoveAt(has);
-            }else if(has < 0 && !disable)
+                privileges.RemoveAt(index);
+            }else if(index < 0 && !disable)
             {
                 Debug.Log("FreshPrivilege : Add Privilege =>" + privilege);
                 freshFlag = true;
@@ -289,7 +289,7 @@ public static class PlatformPrivilegeManager
 
     static IEnumerator StartRequest(Action<bool> callBack)
     {
-        string acctype = SDKStaticManager.GetAreaId() == 2 ? "qq" : "wx";
+        string acctype = SDKStaticManager.GetAreaId() == QQ_PLATFORM ? "qq" : "wx";
 
         PlatformLinkData config = GameSystem.Instance.PlatformPrivilegeConfig.GetPlatformLinkDataByID(8);
         if (config == null)
