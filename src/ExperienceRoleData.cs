@@ -29,7 +29,7 @@ public class ExperienceRoleConfig : ConfigBase
     {
         experienceRoleDataConfig = new Dictionary<uint, ExperienceRoleData>();
 
-        RegisterFile(path, ReadFirstBoxWinTxt);
+        RegisterFile(path, ReadFreeLimitTxt);
     }
 
     /// <summary>
@@ -46,7 +46,7 @@ public class ExperienceRoleConfig : ConfigBase
     /// NoToLuaAttribute keeps this reader out of the generated Lua bindings.
     /// </summary>
     [NoToLuaAttribute]
-    void ReadFirstBoxWinTxt(string text)
+    void ReadFreeLimitTxt(string text)
     {
 
         string[] strs = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);

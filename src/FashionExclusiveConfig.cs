@@ -193,10 +193,10 @@ public class FashionExclusiveConfig : ConfigBase
                     {
                         // Every '&'-separated piece must be a plain number. uint.Parse throws
                         // FormatException otherwise, and that stops the whole load.
-                        string[] ActionArr = val.Split('&');
-                       foreach(var actionActor in ActionArr)
+                        string[] msgIds = val.Split('&');
+                       foreach(var msgId in msgIds)
                         {
-                            info.match_msg_ids.Add(uint.Parse(actionActor));
+                            info.match_msg_ids.Add(uint.Parse(msgId));
                         }
 
                        

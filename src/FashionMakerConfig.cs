@@ -45,36 +45,36 @@ public class FashionMakerConfig : ConfigBase {
 			if (strs[i] == string.Empty) continue;
 
 			FashionTreasureInfo info = new FashionTreasureInfo();
-			var Strs = strs[i].Split(seps, StringSplitOptions.None);
+			var vals = strs[i].Split(seps, StringSplitOptions.None);
 			bool isSave = true;
-			for (int j = 0; j < Strs.Length && j < head.Length; j++)
+			for (int j = 0; j < vals.Length && j < head.Length; j++)
 			{
-				var title = Strs[j];
+				var value = vals[j];
 				var key = head[j];
 				uint Id = 0;
-				if (Utils.IsCommented(key, title))
+				if (Utils.IsCommented(key, value))
 				{
 					isSave = false;
 					break;
 				}
 				if (key == "AwardPack_id")
 				{
-					uint.TryParse(title, out Id);
+					uint.TryParse(value, out Id);
 					info.awardId = Id;
 				}
 				else if (key == "Name")
 				{
-					info.name = title;
+					info.name = value;
 				}
 				else if (key == "Icon")
 				{
-					info.Icon = title;
+					info.Icon = value;
 				}
 				else if (key == "Fashion_id")
 				{
 					// Ids are separated by '&'. A piece that fails to parse is added as 0.
 					List<uint> idList = new List<uint>();
-					var val = title.Split('&');
+					var val = value.Split('&');
 					foreach (var curVal in val)
 					{
 						uint.TryParse(curVal, out Id);
@@ -120,39 +120,39 @@ public class FashionMakerConfig : ConfigBase {
 
 			FashionMakeAndDecomposeConfig info = new FashionMakeAndDecomposeConfig();
 
-            var Strs = strs[i].Split(seps, StringSplitOptions.None);
+            var vals = strs[i].Split(seps, StringSplitOptions.None);
             bool isSave = true;
-            for (int j = 0; j < Strs.Length && j < head.Length; j++)
+            for (int j = 0; j < vals.Length && j < head.Length; j++)
             {
 
-                var title = Strs[j];
+                var value = vals[j];
                 var key = head[j];
                 uint Id = 0;
-                if (Utils.IsCommented(key, title))
+                if (Utils.IsCommented(key, value))
                 {
                     isSave = false;
                     break;
                 }
                 if (key == "id")
                 {
-                    uint.TryParse(title, out Id);
+                    uint.TryParse(value, out Id);
 					info.id = Id;
 				}
                 else if (key == "make_stuff")
                 {
-                    info.make_stuff = title;
+                    info.make_stuff = value;
                 }
                 else if (key == "make_consume")
                 {
-                    info.make_consume = title; 
+                    info.make_consume = value; 
                 }
                 else if (key == "decompose_consume")
                 {
-                    info.decompose_consume = title;
+                    info.decompose_consume = value;
                 }
 				else if (key == "decompose_awards")
 				{
-					uint.TryParse(title, out Id);
+					uint.TryParse(value, out Id);
 					info.decompose_awards = Id;
 				}
 

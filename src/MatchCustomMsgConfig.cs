@@ -42,26 +42,25 @@ public class MatchCustomMsgConfig : ConfigBase
         for (int i = 1, count = lines.Length; i < count; ++i)
         {
             var msg = new MatchCustomMsg();
-            var parents = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
+            var cells = lines[i].Split(new string[] { "\t" }, StringSplitOptions.None);
 			var flag = true;
-            for (int k = 0, cnt = Math.Min(parents.Length, titles.Length);k < cnt; ++k) 
+            for (int k = 0, cnt = Math.Min(cells.Length, titles.Length);k < cnt; ++k) 
             {
 				// A row flagged by Utils.IsCommented is dropped whole, even if earlier cells were
 				// already parsed.
-				if(Utils.IsCommented(titles[k], parents[k])) {
+				if(Utils.IsCommented(titles[k], cells[k])) {
 					flag = false;
 					break;
 				}
                 // A failed uint.TryParse sets the field to 0. Titles not listed here are ignored.
-                if (titles[k] == "ID") { uint.TryParse(parents[k], out msg.id); }
+                if (titles[k] == "ID") { uint.TryParse(cells[k], out msg.id); }
                 else if (titles[k] == "Conditions")
                 {
                     // Pieces that are not numbers are skipped, so "3&x&5" gives [3, 5].
-                    string[] cond = parents[k].Split('&');
+                    string[] cond = cells[k].Split('&');
                     uint result = 0;
                     for (int z = 0; z < cond.Length; ++z)
                     {
-                        result = 0;
                         if (!uint.TryParse(cond[z], out result))
                         {
                             continue;
@@ -69,31 +68,31 @@ public class MatchCustomMsgConfig : ConfigBase
                         msg.conds.Add(result);
                     }
                 }
-                else if (titles[k] == "MenuType") { uint.TryParse(parents[k], out msg.menu_type); }
-                else if (titles[k] == "CD") { uint.TryParse(parents[k], out msg.cd); }
-                else if (titles[k] == "Desc") { msg.desc = parents[k]; }
-                else if (titles[k] == "AudioSrc") { msg.audio_src = parents[k]; }
+                else if (titles[k] == "MenuType") { uint.TryParse(cells[k], out msg.menu_type); }
+                else if (titles[k] == "CD") { uint.TryParse(cells[k], out msg.cd); }
+                else if (titles[k] == "Desc") { msg.desc = cells[k]; }
+                else if (titles[k] == "AudioSrc") { msg.audio_src = cells[k]; }
                 else if (titles[k] == "RecvType")
                 {
                     int recvType = 0;
                     // If parsing fails, recvType keeps its default enum value.
-                    if (int.TryParse(parents[k], out recvType))
+                    if (int.TryParse(cells[k], out recvType))
                     {
                         msg.recvType = (MatchMsgRecvType)recvType;
                     }
                 }
-                else if (titles[k] == "PopText") { msg.pop_text = parents[k]; }
-                else if (titles[k] == "ActionType") { int.TryParse(parents[k], out msg.action_type); }
-                else if (titles[k] == "Alternative") { uint.TryParse(parents[k], out msg.alternative); }
+                else if (titles[k] == "PopText") { msg.pop_text = cells[k]; }
+                else if (titles[k] == "ActionType") { int.TryParse(cells[k], out msg.action_type); }
+                else if (titles[k] == "Alternative") { uint.TryParse(cells[k], out msg.alternative); }
                 else if (titles[k] == "AlternativeType") 
                 {
                     int alternativeType = 0;
-                    if (int.TryParse(parents[k], out alternativeType))
+                    if (int.TryParse(cells[k], out alternativeType))
                     {
                         msg.alternativeType = (MatchMsgAlternativeType)alternativeType;
                     }
                 }
-                else if (titles[k] == "GoodsID") { uint.TryParse(parents[k], out msg.GoodsID); }
+                else if (titles[k] == "GoodsID") { uint.TryParse(cells[k], out msg.GoodsID); }
             }
 			if(flag) {
 				matchMsgs.Add(msg);

@@ -34,22 +34,22 @@ public class TipsConfig : ConfigBase
         // Rows split only on "\r\n"; a file with bare "\n" endings reads as one header row.
         string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
         if (lines.Length < 1) return;
-        string[] titles = new string[] { "\t" };
+        string[] seps = new string[] { "\t" };
         // Empty header cells are dropped but empty value cells are kept, so a blank header column
         // shifts later values.
-        string[] tempTitles = lines[0].Split(titles, StringSplitOptions.RemoveEmptyEntries);
+        string[] titles = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
         for (var i = 1; i < lines.Length; i++)
         {
             if (lines[i] == string.Empty)
             {
                 continue;
             }
-            string[] values = lines[i].Split(titles, StringSplitOptions.None);
+            string[] values = lines[i].Split(seps, StringSplitOptions.None);
             Tips temp = new Tips();
-            for (var j = 0; j < values.Length && j < tempTitles.Length; j++)
+            for (var j = 0; j < values.Length && j < titles.Length; j++)
             {
                 string v = values[j];
-                string t = tempTitles[j];
+                string t = titles[j];
                 // A "#" in the switch column stops reading the row; fields already read are still
                 // stored.
                 if (t == "switch" && v == "#")
@@ -113,8 +113,8 @@ public class TipsConfig : ConfigBase
     {
         string[] lines = text.Split(new string[] { "\r\n" }, StringSplitOptions.None);
         if (lines.Length < 1) return;
-        string[] titles = new string[] { "\t" };
-        string[] tempTitles = lines[0].Split(titles, StringSplitOptions.RemoveEmptyEntries);
+        string[] seps = new string[] { "\t" };
+        string[] titles = lines[0].Split(seps, StringSplitOptions.RemoveEmptyEntries);
         for (var i = 1; i < lines.Length; i++)
         {
             TipsConst temp = new TipsConst();
@@ -122,11 +122,11 @@ public class TipsConfig : ConfigBase
             {
                 continue;
             }
-            string[] values = lines[i].Split(titles, StringSplitOptions.None);
-            for (var j = 0; j < values.Length && j < tempTitles.Length; j++)
+            string[] values = lines[i].Split(seps, StringSplitOptions.None);
+            for (var j = 0; j < values.Length && j < titles.Length; j++)
             {
                 string v = values[j];
-                string t = tempTitles[j];
+                string t = titles[j];
                 if (t == "switch" && v == "#")
                 {
                     break;
