@@ -39,17 +39,17 @@ public class CountriesIcon : MonoBehaviour
         UIAtlas _countriesIconAtlas = Singleton<ResourceLoadManager>.Instance.GetAtlas("Atlas/login/CountryFlags");
         for (int i = 0; i < areadata.countries.Count; i++)
         {
-            GameObject kk = new GameObject();
-            UISprite k1 = kk.AddComponent<UISprite>();
-            k1.atlas = _countriesIconAtlas;
-            k1.spriteName = areadata.countries[i];
+            GameObject flagObject = new GameObject();
+            UISprite flag = flagObject.AddComponent<UISprite>();
+            flag.atlas = _countriesIconAtlas;
+            flag.spriteName = areadata.countries[i];
             // The country string is used as the sprite name, so it must match a sprite in the flag
             // atlas.
-            k1.gameObject.name = areadata.countries[i];
-            k1.depth = bg.depth+1;
+            flag.gameObject.name = areadata.countries[i];
+            flag.depth = bg.depth+1;
 
-            grid.AddChild(k1.transform);
-            countriesList.Add(k1);
+            grid.AddChild(flag.transform);
+            countriesList.Add(flag);
         }
         //在初始化 就会调用repositionNow强制执行UIGrid中的AddChild方法，但是不确定在所有UIGrid子对象全部加载完后UIGrid会不会更新布局，
         grid.repositionNow = true;

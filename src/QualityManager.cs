@@ -167,19 +167,19 @@ public class QualityManager
     private static int GetIntFromString(string str, int index = 0)
     {
         int result = -1;
-        int num = -1;
+        int runIndex = -1;
         int i = 0;
-        int num2 = -1;
-        bool flag = false;
+        int runStart = -1;
+        bool inDigits = false;
         // Walks digit runs from left to right; index picks which run to parse, counting from 0.
         while (i < str.Length)
         {
-            if (!flag)
+            if (!inDigits)
             {
                 if (char.IsDigit(str[i]))
                 {
-                    flag = true;
-                    num2 = i;
+                    inDigits = true;
+                    runStart = i;
                 }
                 i++;
             }
@@ -191,24 +191,24 @@ public class QualityManager
                 }
                 else
                 {
-                    num++;
-                    if (num == index)
+                    runIndex++;
+                    if (runIndex == index)
                     {
-                        result = int.Parse(str.Substring(num2, i - num2));
+                        result = int.Parse(str.Substring(runStart, i - runStart));
                         break;
                     }
-                    flag = false;
-                    num2 = -1;
+                    inDigits = false;
+                    runStart = -1;
                 }
             }
         }
         // Handles a digit run that reaches the end of the string, as in "Mali-400".
-        if (flag)
+        if (inDigits)
         {
-            num++;
-            if (num == index)
+            runIndex++;
+            if (runIndex == index)
             {
-                result = int.Parse(str.Substring(num2, i - num2));
+                result = int.Parse(str.Substring(runStart, i - runStart));
             }
         }
         return result;
