@@ -29,7 +29,7 @@ public class EngineFramework : MonoBehaviour
         DontDestroyOnLoad(gameObject);
         ConfigManager configManager = Singleton<ConfigManager>.Instance;
         configManager.RegisterAllConfigs();
-        GameSystem system = GameSystem.Instance;
+        _ = GameSystem.Instance;
         new LuaScriptMgr();
         CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
         UIManager.Instance.CreateUI("Prefab/GUI/UILoading");

@@ -107,11 +107,6 @@ public static class LuaTool
         return table;
     }
 
-    public static LuaTable toLuaTable(IList list)
-    {
-        return toLuaTable((IEnumerable)list);
-    }
-
     /// <summary>
     /// The pairs as a table, each value as it is.
     /// </summary>

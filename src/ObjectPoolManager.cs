@@ -76,9 +76,9 @@ public class ObjectPoolManager : Singleton<ObjectPoolManager>
     /// <summary>
     /// Fills the pool of each path with its count of copies, calling back with each copy made.
     /// </summary>
-    public void Instantiate(Dictionary<string, int> pools, Action<string, GameObject> callback)
+    public void Instantiate(Dictionary<string, int> counts, Action<string, GameObject> callback)
     {
-        foreach (KeyValuePair<string, int> pair in pools)
+        foreach (KeyValuePair<string, int> pair in counts)
         {
             Stack<GameObject> pool = GetPool(pair.Key);
             while (pool.Count < pair.Value)

@@ -22,10 +22,10 @@ namespace Loader
         public T LoadAsset<T>(string bundleName, string assetPath) where T : Object
         {
             string path = assetPath.StartsWith("Assets/") ? assetPath.Substring("Assets/".Length) : assetPath;
-            int extension = path.LastIndexOf('.');
-            if (extension > path.LastIndexOf('/'))
+            int dot = path.LastIndexOf('.');
+            if (dot > path.LastIndexOf('/'))
             {
-                path = path.Substring(0, extension);
+                path = path.Substring(0, dot);
             }
             return Resources.Load<T>(path);
         }

@@ -24,7 +24,7 @@ public class LuaHelperTests
         {
             File.WriteAllText(Path.Combine(Application.dataPath, "Resources", "Config", tables[i] + ".txt"), tables[i + 1]);
         }
-        GameSystem system = GameSystem.Instance;
+        _ = GameSystem.Instance;
         ConfigManager configs = Singleton<ConfigManager>.Instance;
         while (configs.pendingFileCount > 0)
         {
