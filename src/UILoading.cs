@@ -94,13 +94,11 @@ public class UILoading : MonoBehaviour
             loading_bg.spriteName = tempspritename;
         }
         
-        // The effect is created only once per instance. The prefix is written back onto the config
-        // entry itself.
+        // The effect is created only once per instance.
         if(null==groundEffect
             &&!string.IsNullOrEmpty(temp.effectName))
         {
-            temp.effectName = "Prefab/Effect/UiUse/" + temp.effectName;
-            groundEffect = CommonFunction.InstantiateObject(temp.effectName, this.transform);
+            groundEffect = CommonFunction.InstantiateObject("Prefab/Effect/UiUse/" + temp.effectName, this.transform);
         }
 
         if (string.IsNullOrEmpty(staticTip))
@@ -142,8 +140,8 @@ public class UILoading : MonoBehaviour
                 {
                     int rest = Singleton<ConfigManager>.Instance.pendingFileCount;
                     // Example: 20 files pending at Reset with 5 left gives per = 0.75, so the bar
-                    // shows 0.5625 at the default 0.75 cap.
-                    float per = ((float)(pendingFileCount - rest)) / pendingFileCount;
+                    // shows 0.5625 at the default 0.75 cap. None pending at Reset counts as all read.
+                    float per = pendingFileCount > 0 ? ((float)(pendingFileCount - rest)) / pendingFileCount : 1f;
                     pbProgressBar.value = ConfigMaxPercent*per;
                     lbProcess.text = (int)(pbProgressBar.value * 100) + "%";
                     if (pbProgressBar.value >= ConfigMaxPercent)//config加载完毕

@@ -62,6 +62,32 @@ public class UiTests
     }
 
     [Fact]
+    public void LoadingScreenOpenedAfterTablesEndsAndEachScreenShowsTheEffect()
+    {
+        new GameObject("EngineFramework").AddComponent<EngineFramework>();
+        Frames(80);
+        GameSystem.Instance.loadingConfig.GetLoadingConfigByID(1).effectName = "fx";
+        string dataPath = Application.dataPath;
+        Application.dataPath = TempAssets("Prefab/GUI/UILoading.prefab", File.ReadAllText(Path.Combine(dataPath, "Resources/Prefab/GUI/UILoading.prefab")),
+            "Prefab/Effect/UiUse/fx.prefab", "fx\n");
+        try
+        {
+            UILoading first = UIManager.Instance.CreateUI("Prefab/GUI/UILoading").GetComponent<UILoading>();
+            UILoading second = UIManager.Instance.CreateUI("Prefab/GUI/UILoading").GetComponent<UILoading>();
+            Assert.NotNull(first.transform.Find("fx(Clone)"));
+            Assert.NotNull(second.transform.Find("fx(Clone)"));
+            int ended = 0;
+            second.RegisterOnLoadEnded(() => ended++);
+            Frames(10);
+            Assert.Equal(1, ended);
+        }
+        finally
+        {
+            Application.dataPath = dataPath;
+        }
+    }
+
+    [Fact]
     public void SceneSwitchLoadingShowsProgressChangesSceneAndGoes()
     {
         CommonFunction.InstantiateObject(UIManager.UI_ROOT, null);
