@@ -65,7 +65,11 @@ public class UiTests
     public void LoadingScreenOpenedAfterTablesEndsAndEachScreenShowsTheEffect()
     {
         new GameObject("EngineFramework").AddComponent<EngineFramework>();
-        Frames(80);
+        ConfigManager configs = Singleton<ConfigManager>.Instance;
+        while (configs.pendingFileCount > 0)
+        {
+            configs.LoadNextFile();
+        }
         GameSystem.Instance.loadingConfig.GetLoadingConfigByID(1).effectName = "fx";
         string dataPath = Application.dataPath;
         Application.dataPath = TempAssets("Prefab/GUI/UILoading.prefab", File.ReadAllText(Path.Combine(dataPath, "Resources/Prefab/GUI/UILoading.prefab")),
